@@ -66,9 +66,9 @@ namespace PeldeNor
             richTextBox1.Rtf = RtfAbout.ToString();
 
             // Database locations
-            string DB_Name1 = Path.Combine(@"RequiredByMe\DBs", "BoomersCoinDb.db");
-            string DB_Name2 = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
-            string ImageDir = @"RequiredByMe\SavedImages";
+            string DB_Name1 = Path.Combine(@"RequiredByMe/DBs", "BoomersCoinDb.db");
+            string DB_Name2 = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
+            string ImageDir = @"RequiredByMe/SavedImages";
 
             // App Locations
             string appDirectory = AppDomain.CurrentDomain.BaseDirectory;

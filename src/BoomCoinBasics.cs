@@ -35,9 +35,9 @@ namespace PeldeNor
         /// </summary>
         private void PopulateTreeview()
         {
-            String subPath = ("RequiredByMe\\AppImages\\");
+            String subPath = ("RequiredByMe/AppImages/");
             // Resolved from the application folder, not the working directory. subPath ends with a
-            // backslash, so a file name can be appended directly.
+            // slash, so a file name can be appended directly.
             var imagesPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, subPath);
 
             ImageList imageList1 = new ImageList();
@@ -85,15 +85,18 @@ namespace PeldeNor
             };
 
             // The United States node is taken out before sorting and put back at index 0, so it is
-            // always first. The list must hold a country named exactly "United States". If it does
-            // not, usNode is null and a null entry goes to the head of the list.
+            // always first. When no country is named exactly "United States", usNode is null and
+            // nothing is put back.
             TreeNode usNode = nodes.FirstOrDefault(node => node.Text == "United States");
             nodes.Remove(usNode);
 
             // OrderBy is stable and compares strings using the current culture's rules.
             nodes = nodes.OrderBy(node => node.Text).ToList();
 
-            nodes.Insert(0, usNode);
+            if (usNode != null)
+            {
+                nodes.Insert(0, usNode);
+            }
 
             // Clearing first makes a second call replace the roots instead of adding a second set.
             // The nodes hold only image keys, so their flags resolve once the ImageList is
@@ -660,8 +663,8 @@ namespace PeldeNor
             string coinNotes = "";
 
             // Coin pictures come from a different folder than the flags. The path ends with a
-            // backslash, so a file name is appended directly.
-            String subPath = ("RequiredByMe\\BoomerImages\\"); // set path for images
+            // slash, so a file name is appended directly.
+            String subPath = ("RequiredByMe/BoomerImages/"); // set path for images
             var imagesPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, subPath);
 
             var fileName = string.Empty;

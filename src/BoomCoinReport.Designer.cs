@@ -729,6 +729,7 @@ namespace PeldeNor
             // 
             AutoScaleDimensions = new SizeF(7F, 15F);
             AutoScaleMode = AutoScaleMode.Font;
+            Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point);
             BackColor = SystemColors.ActiveCaptionText;
             ClientSize = new Size(904, 481);
             Controls.Add(tabControl1);

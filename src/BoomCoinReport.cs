@@ -301,9 +301,9 @@ namespace PeldeNor
         {
 
             // The path is built from the executable's folder, not the current directory.
-            // Path.Combine keeps the trailing backslash, which the concatenation with the file
+            // Path.Combine keeps the trailing slash, which the concatenation with the file
             // name below relies on.
-            string imagesFolderPath = @"RequiredByMe\AppImages\";
+            string imagesFolderPath = @"RequiredByMe/AppImages/";
             string fullImagesFolderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, imagesFolderPath);
 
             // Create an ImageList control and add the flag images to it
@@ -377,7 +377,7 @@ namespace PeldeNor
         private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
         {
 
-            string imagesFolderPath = @"RequiredByMe\AppImages\";
+            string imagesFolderPath = @"RequiredByMe/AppImages/";
             string fullImagesFolderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, imagesFolderPath);
 
             // Create an ImageList control and add the flag images to it
@@ -465,7 +465,7 @@ namespace PeldeNor
 
 
                 //Load the flag images
-                string imagesFolderPath = @"RequiredByMe\AppImages\";
+                string imagesFolderPath = @"RequiredByMe/AppImages/";
                 string fullImagesFolderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, imagesFolderPath);
 
                 // Create an ImageList control and add the flag images to it
@@ -580,7 +580,7 @@ namespace PeldeNor
             try
             {
                 // Attempt to load the image from disk
-                Image image = new Bitmap(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"RequiredByMe\SavedImages\", fileName));
+                Image image = new Bitmap(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"RequiredByMe/SavedImages/", fileName));
                 pictureBox.Image = image;
             }
             catch (Exception)
@@ -784,7 +784,7 @@ namespace PeldeNor
             //Get the database data
             List<DbVar> workingTable = MySqLite.ReadBoomersCoinDb();
 
-            string imagesFolderPath = @"RequiredByMe\BoomerImages\";
+            string imagesFolderPath = @"RequiredByMe/BoomerImages/";
             string fullImagesFolderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, imagesFolderPath);
 
             //Iterate through the database records

@@ -5,7 +5,7 @@ namespace PeldeNor
     /// diameter, mintage and grade values are not checked or converted here; any parsing must
     /// happen where they are read.
     /// </summary>
-    class DbCoinInfoVar
+    partial class DbCoinInfoVar
     {
         /// <summary>
         /// Key of the record; an int, so it starts at 0 until assigned, and a 0 here cannot be told

@@ -13,9 +13,9 @@ namespace PeldeNor
         // get the QUARTER BARBER RECORDS FROM THE DATABASE
         public static List<DbCoinInfoVar> QuarterBarberList()
         {
-            // The folder uses a Windows backslash, which suits this Windows Forms app. Every
+            // The folder uses '/', which Windows and Mono both take as a separator. Every
             // reader in this class builds this same path, so they all read one CoinInfo.db file.
-            string dbPath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbPath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             // Anchoring on the application base directory instead of the working directory keeps
             // the lookup stable when the program starts from a shortcut or another folder. For
             // example, a base of C:\App\ gives C:\App\RequiredByMe\DBs\CoinInfo.db.
@@ -98,7 +98,7 @@ namespace PeldeNor
         // get the QUARTER STANDINGS LIBERTY RECORDS FROM THE DATABASE
         public static List<DbCoinInfoVar> QuarterStandingLibertyList()
         {
-            string dbPath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbPath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbPath);
 
             // Open the connection
@@ -156,7 +156,7 @@ namespace PeldeNor
         // get the QUARTER WASHINGTON RECORDS FROM THE DATABASE
         public static List<DbCoinInfoVar> QuarterWashingtonList()
         {
-            string dbPath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbPath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbPath);
 
             // Open the connection
@@ -214,7 +214,7 @@ namespace PeldeNor
         // get the QUARTER STATE RECORDS FROM THE DATABASE
         public static List<DbCoinInfoVar> QuarterStatesList()
         {
-            string dbPath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbPath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbPath);
 
             // Open the connection
@@ -273,7 +273,7 @@ namespace PeldeNor
         // get the QUARTER TERRITORIES RECORDS FROM THE DATABASE
         public static List<DbCoinInfoVar> QuarterTerritoriesList()
         {
-            string dbPath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbPath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbPath);
 
             // Open the connection
@@ -329,7 +329,7 @@ namespace PeldeNor
         // get the AMERICA THE BEAUTIFUL RECORDS FROM THE DATABASE
         public static List<DbCoinInfoVar> QuarterAmericaTheBeautifulList()
         {
-            string dbPath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbPath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbPath);
 
             // Open the connection
@@ -385,7 +385,7 @@ namespace PeldeNor
         // get the QUARTER CROSSING DELAWARE RECORDS FROM THE DATABASE
         public static List<DbCoinInfoVar> QuarterWashingtonCrossingDelawareList()
         {
-            string dbPath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbPath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbPath);
 
             // Open the connection
@@ -441,7 +441,7 @@ namespace PeldeNor
         // get the QUARTER PROMINENT WOMEN RECORDS FROM THE DATABASE
         public static List<DbCoinInfoVar> QuarterProminentWomenList()
         {
-            string dbPath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbPath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbPath);
 
             // Open the connection
@@ -497,7 +497,7 @@ namespace PeldeNor
         // get the HALF DOLLAR FLOWING HAIR RECORDS FROM THE DATABASE
         public static List<DbCoinInfoVar> HalfDollarFlowingHairList()
         {
-            string dbPath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbPath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbPath);
 
             // Open the connection
@@ -560,7 +560,7 @@ namespace PeldeNor
 
 
     // DBCOININFOVAR CLASS
-    public class DbCoinInfoVar
+    partial class DbCoinInfoVar
     {
         /// <summary>
         /// This holds one catalog row as plain strings. None of the readers in this file set this
@@ -570,38 +570,10 @@ namespace PeldeNor
         public string varRCoinGrade { get; set; }
 
         /// <summary>
-        /// Year and Mint are kept as stored text, so a value such as a year with a letter suffix
-        /// survives unchanged. Sorting on them is textual unless parsed.
-        /// </summary>
-        public string varRYear { get; set; }
-        public string varRMint { get; set; }
-        public string varRMintLocation { get; set; }
-        public string varRWeight { get; set; }
-        public string varRContent { get; set; }
-        public string varRDiameter { get; set; }
-        public string varRStrikes { get; set; }
-        public string varRProofs { get; set; }
-        public string varRDesigner { get; set; }
-        public string varRCoinNotes { get; set; }
-        public string varRCoinImage { get; set; }
-        /// <summary>
         /// None of the readers in this file set this property either, so it is null on their
-        /// results. Per-grade prices live in the Grade properties below.
+        /// results. Per-grade prices live in the Grade properties of DbCoinInfoVar.cs.
         /// </summary>
         public string varRCoinPrice { get; set; }
-        public string varRCoinVariation { get; set; }
-        /// <summary>
-        /// G through PF each hold the text price for one grade column, as stored. An empty string
-        /// means the cell was NULL.
-        /// </summary>
-        public string varRCoinGradeG { get; set; }
-        public string varRCoinGradeVG { get; set; }
-        public string varRCoinGradeF { get; set; }
-        public string varRCoinGradeVF { get; set; }
-        public string varRCoinGradeEF { get; set; }
-        public string varRCoinGradeAU { get; set; }
-        public string varRCoinGradeMS { get; set; }
-        public string varRCoinGradePF { get; set; }
     }
 
 

@@ -14,7 +14,7 @@ namespace PeldeNor
             // directory, so the database must sit under RequiredByMe\DBs next to the executable.
             // If the file is missing, Microsoft.Data.Sqlite's default open mode creates an empty
             // one, and the first query then fails with "no such table".
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "BoomersCoinDb.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "BoomersCoinDb.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             // DISTINCT removes repeated countries. There is no ORDER BY, so the order of the list
             // is whatever SQLite returns. Only varCoinCountry is filled on each item.
@@ -55,7 +55,7 @@ namespace PeldeNor
         {
             // Country details come from a separate file, CountryInfo.db, not from the coin
             // catalog. A country can therefore appear in one list and not in the other.
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CountryInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CountryInfo.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string varQueryString = "SELECT * FROM CountryData ORDER BY CountryName";
 
@@ -98,7 +98,7 @@ namespace PeldeNor
 
         public static List<DbVar> ReadCountryCoinList(string passCountry)
         {
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "BoomersCoinDb.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "BoomersCoinDb.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             // Use parameterized query to prevent SQL injection attacks
@@ -143,7 +143,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbVar> ReadCoinList(string passCountry, string passCoinType)
         {
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "BoomersCoinDb.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "BoomersCoinDb.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             // Create a new connection object
@@ -209,7 +209,7 @@ namespace PeldeNor
             // Create a list of DbVar objects to hold the data
             var dataList = new List<DbVar>();
 
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "BoomersCoinDb.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "BoomersCoinDb.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             // Create a new connection object
@@ -243,7 +243,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbVar> ReadCoinDetail(string passCoinId)
         {
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "BoomersCoinDb.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "BoomersCoinDb.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             // Create a new connection object
@@ -317,7 +317,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbVar> SearchCoinDetail(string passCoinId)
         {
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "BoomersCoinDb.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "BoomersCoinDb.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             // Create a new connection object
@@ -387,7 +387,7 @@ namespace PeldeNor
             // halves.
             string passDateStamp = currentDateTime.ToString("MM-dd-yyyy HH:mm:ss") + "|" + currentDateTime.ToString("MM-dd-yyyy HH:mm:ss");
 
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "BoomersCoinDb.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "BoomersCoinDb.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             // Create a new connection object
@@ -437,7 +437,7 @@ namespace PeldeNor
         {
             var dataList = new List<DbVar>();
 
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "BoomersCoinDb.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "BoomersCoinDb.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string varQueryString = "Data Source=" + databasePath;
 
@@ -488,7 +488,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbVar> ReadBoomersCoinDb()
         {
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "BoomersCoinDb.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "BoomersCoinDb.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             // Create a new connection object
@@ -546,7 +546,7 @@ namespace PeldeNor
 
         public static List<DbVar> ReadCoinSearch(string SearchType, string passCoinId)
         {
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "BoomersCoinDb.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "BoomersCoinDb.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={databasePath}";
 

@@ -16,7 +16,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> SmallCentIndianHeadList()
         {
             // Build the path to the database file
-            var dbRelativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbRelativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             // The path is anchored at BaseDirectory rather than the current directory, so the
             // lookup does not depend on where the program was started from. The RequiredByMe\DBs
             // folder must sit beside the executable.
@@ -101,7 +101,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> SmallCentLincolnWheatList()
         {
             // Build the path to the database file
-            var dbRelativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbRelativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             var connectionString = $"Data Source={databasePath}";
             // The table name is a fixed literal, so no outside input reaches the SQL text.
@@ -159,7 +159,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> SmallCentLincolnMemorialList()
         {
             // Build the path to the database file
-            var dbRelativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbRelativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             var connectionString = $"Data Source={databasePath}";
             // Like the other queries, this has no ORDER BY, so callers that show rows in year
@@ -215,7 +215,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> SmallCentLincolnBicentennialList()
         {
             // Build the path to the database file
-            var dbRelativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbRelativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             var connectionString = $"Data Source={databasePath}";
             var query = "SELECT * FROM SmallCentLincolnBicentennial";
@@ -269,7 +269,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> SmallCentLincolnShieldList()
         {
             // Build the path to the database file
-            var dbRelativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbRelativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             var connectionString = $"Data Source={databasePath}";
             var query = "SELECT * FROM SmallCentLincolnShield";
@@ -323,7 +323,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> TwoCentPieceList()
         {
             // Build the path to the database file
-            var dbRelativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbRelativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             var connectionString = $"Data Source={databasePath}";
             var query = "SELECT * FROM TwoCentPiece";
@@ -377,7 +377,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> ThreeCentPieceSilverList()
         {
             // Build the path to the database file
-            var dbRelativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbRelativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             var connectionString = $"Data Source={databasePath}";
             var query = "SELECT * FROM ThreeCentPieceSilver";
@@ -431,7 +431,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> ThreeCentPieceNickelList()
         {
             // Build the path to the database file
-            var dbRelativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbRelativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             var connectionString = $"Data Source={databasePath}";
             var query = "SELECT * FROM ThreeCentPieceNickel";
@@ -485,7 +485,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDismeList()
         {
             // Build the path to the database file
-            var dbRelativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbRelativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             var connectionString = $"Data Source={databasePath}";
             var query = "SELECT * FROM HalfDisme";

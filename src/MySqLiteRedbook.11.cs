@@ -16,12 +16,12 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDimeFlowingHairList()
         {
             // Build the relative path with DBs
-            string dbRelativePath = Path.Combine(@"RequiredByMe\DBs", @"CoinInfo.db");
+            string dbRelativePath = Path.Combine(@"RequiredByMe/DBs", @"CoinInfo.db");
 
             // BaseDirectory is the folder holding the executable, not the current working
             // directory. The path therefore stays valid when the app is started from a shortcut or
-            // from another folder. Path.Combine keeps the backslash in the relative part as
-            // written, which ties this path to Windows.
+            // from another folder. Path.Combine keeps the '/' in the relative part as
+            // written, which Windows and Linux both take.
             string dbFullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
 
             // Connection string to your SQLite database
@@ -111,7 +111,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDimeDrapedBustList()
         {
             // Build the relative path with DBs
-            string dbRelativePath = Path.Combine(@"RequiredByMe\DBs", @"CoinInfo.db");
+            string dbRelativePath = Path.Combine(@"RequiredByMe/DBs", @"CoinInfo.db");
 
             string dbFullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
 
@@ -177,7 +177,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDimeCappedBustList()
         {
             // Build the relative path with DBs
-            string dbRelativePath = Path.Combine(@"RequiredByMe\DBs", @"CoinInfo.db");
+            string dbRelativePath = Path.Combine(@"RequiredByMe/DBs", @"CoinInfo.db");
 
             string dbFullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
 
@@ -243,7 +243,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDimeSeatedLibertyList()
         {
             // Build the relative path with DBs
-            string dbRelativePath = Path.Combine(@"RequiredByMe\DBs", @"CoinInfo.db");
+            string dbRelativePath = Path.Combine(@"RequiredByMe/DBs", @"CoinInfo.db");
 
             string dbFullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
 
@@ -311,7 +311,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> NickleShieldList()
         {
             // Build the relative path with DBs
-            string dbRelativePath = Path.Combine(@"RequiredByMe\DBs", @"CoinInfo.db");
+            string dbRelativePath = Path.Combine(@"RequiredByMe/DBs", @"CoinInfo.db");
 
             string dbFullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
 
@@ -379,7 +379,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> NickleVictoryList()
         {
             // Build the relative path with DBs
-            string dbRelativePath = Path.Combine(@"RequiredByMe\DBs", @"CoinInfo.db");
+            string dbRelativePath = Path.Combine(@"RequiredByMe/DBs", @"CoinInfo.db");
 
             string dbFullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
 
@@ -447,7 +447,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> NickleIndianHeadList()
         {
             // Build the relative path with DBs
-            string dbRelativePath = Path.Combine(@"RequiredByMe\DBs", @"CoinInfo.db");
+            string dbRelativePath = Path.Combine(@"RequiredByMe/DBs", @"CoinInfo.db");
 
             string dbFullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
 
@@ -515,7 +515,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> NickleJeffersonList()
         {
             // Build the relative path with DBs
-            string dbRelativePath = Path.Combine(@"RequiredByMe\DBs", @"CoinInfo.db");
+            string dbRelativePath = Path.Combine(@"RequiredByMe/DBs", @"CoinInfo.db");
 
             string dbFullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
 
@@ -581,7 +581,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> DimeDrapedBustList()
         {
             // Build the relative path with DBs
-            string dbRelativePath = Path.Combine(@"RequiredByMe\DBs", @"CoinInfo.db");
+            string dbRelativePath = Path.Combine(@"RequiredByMe/DBs", @"CoinInfo.db");
 
             string dbFullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
 

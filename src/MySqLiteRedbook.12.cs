@@ -17,7 +17,7 @@ namespace PeldeNor
         {
             // Each method builds this path on its own, so moving or renaming the database means
             // editing all nine methods alike.
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             // The path is resolved against the application's base directory, not the working
             // directory. The file must therefore ship beside the executable under
             // RequiredByMe\DBs, and it is still found when the program is started from another
@@ -96,7 +96,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DimeSeatedLibertyList()
         {
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string absolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={absolutePath}";
             string selectQuery = "SELECT * FROM DimeSeatedLiberty";
@@ -148,7 +148,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DimeBarberList()
         {
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string absolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={absolutePath}";
             string selectQuery = "SELECT * FROM DimeBarber";
@@ -199,7 +199,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DimeWingedLibertyList()
         {
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string absolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={absolutePath}";
             string selectQuery = "SELECT * FROM DimeWingedLiberty";
@@ -250,7 +250,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DimeRooseveltList()
         {
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string absolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={absolutePath}";
             string selectQuery = "SELECT * FROM DimeRoosevelt";
@@ -301,7 +301,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> TwentyCentPieceList()
         {
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string absolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={absolutePath}";
             string selectQuery = "SELECT * FROM TwentyCentPiece";
@@ -352,7 +352,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> QuarterDrapedBustList()
         {
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string absolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={absolutePath}";
             string selectQuery = "SELECT * FROM QuarterDrapedBust";
@@ -403,7 +403,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> QuarterCappedBustList()
         {
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string absolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={absolutePath}";
             string selectQuery = "SELECT * FROM QuarterCappedBust";
@@ -454,7 +454,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> QuarterSeatedLibertyList()
         {
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string absolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={absolutePath}";
             string selectQuery = "SELECT * FROM QuarterSeatedLiberty";

@@ -14,11 +14,11 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarDrapedBustList()
         {
             //READ CoinInfo.db
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             // The path is anchored to the application's base directory, not the current working
             // directory, so the database is found even when the program is started from a shortcut
-            // or another folder. The "RequiredByMe\\DBs" part uses a Windows separator, in line
-            // with the Windows Forms target.
+            // or another folder. The "RequiredByMe/DBs" part uses '/', which Windows and
+            // Linux both take.
             string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
             // In Microsoft.Data.Sqlite's default mode, opening a path where no file exists creates
             // an empty database instead of failing. A missing CoinInfo.db therefore shows up only
@@ -94,7 +94,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarCappedBustList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             // This path is rebuilt the same way in every reader in this file. Moving or renaming
             // the database means changing each copy.
             string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
@@ -145,7 +145,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarSeatedLibertyList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // HalfDollarSeatedLiberty must carry the full column set, including GradePF; a missing
@@ -194,7 +194,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarBarberList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // HalfDollarBarber is read in full on every call; no WHERE clause narrows it by year
@@ -244,7 +244,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarWalkingLibertyList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // HalfDollarWalkingLiberty uses the same twenty-column layout as the other half-dollar
@@ -292,7 +292,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarFranklinList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // HalfDollarFranklin is read with the same unordered SELECT, so row order is not
@@ -340,7 +340,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarKennedyList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // HalfDollarKennedy must carry every column read below; Proofs and GradePF are
@@ -390,7 +390,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> DollarFlowingHairList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // The dollar tables share the half-dollar column layout, so records from both sections
@@ -438,7 +438,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> DollarDrapedBustList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // DollarDrapedBust is a separate table from HalfDollarDrapedBust, even though both

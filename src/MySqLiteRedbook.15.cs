@@ -16,7 +16,7 @@ namespace PeldeNor
         {
             // This path is repeated in every method of this class, so moving or renaming the file
             // means changing each copy.
-            string itemPath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string itemPath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             // The path is resolved against the application's base directory rather than the
             // working directory. The file is still found when the program starts from a shortcut
             // or another folder.
@@ -94,7 +94,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DollarSeatedLibertyList()
         {
-            string itemPath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string itemPath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, itemPath);
 
             string stm = "SELECT * FROM DollarSeatedLiberty";
@@ -144,7 +144,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DollarTradeSilverList()
         {
-            string itemPath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string itemPath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, itemPath);
 
             string stm = "SELECT * FROM DollarTradeSilver";
@@ -194,7 +194,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DollarMorganSilverList()
         {
-            string itemPath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string itemPath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, itemPath);
 
             string stm = "SELECT * FROM DollarMorganSilver";
@@ -244,7 +244,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DollarPeaceSilverList()
         {
-            string itemPath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string itemPath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, itemPath);
 
             string stm = "SELECT * FROM DollarPeaceSilver";
@@ -294,7 +294,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DollarEisenhowerList()
         {
-            string itemPath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string itemPath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, itemPath);
 
             string stm = "SELECT * FROM DollarEisenhower";
@@ -344,7 +344,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DollarSusanBAnthonyList()
         {
-            string itemPath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string itemPath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, itemPath);
 
             string stm = "SELECT * FROM DollarSusanBAnthony";
@@ -394,7 +394,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DollarSacagaweaList()
         {
-            string itemPath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string itemPath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, itemPath);
 
             string stm = "SELECT * FROM DollarSacagawea";
@@ -444,7 +444,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DollarPresidentialList()
         {
-            string itemPath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string itemPath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, itemPath);
 
             string stm = "SELECT * FROM DollarPresidential";

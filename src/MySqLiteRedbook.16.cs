@@ -17,11 +17,11 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> DollarAmericanInnovationList()
         {
             //MAKE PATH TO DB FILE
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             // THE PATH IS BUILT FROM THE APPLICATION BASE DIRECTORY RATHER THAN THE WORKING
             // DIRECTORY, SO THE DB IS FOUND NO MATTER WHERE THE PROGRAM IS STARTED FROM. THE DB
-            // FILE MUST BE DEPLOYED UNDER RequiredByMe\DBs NEXT TO THE EXECUTABLE. THE BACKSLASH
-            // IN THE RELATIVE PART TIES THIS PATH TO WINDOWS.
+            // FILE MUST BE DEPLOYED UNDER RequiredByMe\DBs NEXT TO THE EXECUTABLE. THE '/'
+            // IN THE RELATIVE PART SERVES ON WINDOWS AND LINUX ALIKE.
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             //SQLITE SELECT STATEMENT
@@ -100,7 +100,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> GoldDollarLibertyHead()
         {
             //MAKE PATH TO DB FILE
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             //SQLITE SELECT STATEMENT
@@ -155,7 +155,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> GoldDollarIndianPrincess()
         {
             //MAKE PATH TO DB FILE
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             //SQLITE SELECT STATEMENT
@@ -210,7 +210,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> GoldQuarterEagleCappedBustRight()
         {
             //MAKE PATH TO DB FILE
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             //SQLITE SELECT STATEMENT
@@ -265,7 +265,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> GoldQuarterEagleCappedHeadLeft()
         {
             //MAKE PATH TO DB FILE
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             //SQLITE SELECT STATEMENT
@@ -320,7 +320,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> GoldQuarterEagleClassicHead()
         {
             //MAKE PATH TO DB FILE
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             //SQLITE SELECT STATEMENT
@@ -375,7 +375,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> GoldQuarterEagleLibertyHead()
         {
             //MAKE PATH TO DB FILE
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             //SQLITE SELECT STATEMENT
@@ -430,7 +430,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> GoldQuarterEagleIndianHead()
         {
             //MAKE PATH TO DB FILE
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             //SQLITE SELECT STATEMENT
@@ -484,7 +484,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> GoldThreeDollar()
         {
             //MAKE PATH TO DB FILE
-            string relativePath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string fullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
 
             //SQLITE SELECT STATEMENT

@@ -9,18 +9,18 @@ namespace PeldeNor
     {
         /// <summary>
         /// Reads every row of the GoldFourDollar table into a new list, one DbCoinInfoVar per row.
-        /// The eight methods below repeat this body and differ only in the table named in the
+        /// The twelve methods below repeat this body and differ only in the table named in the
         /// query. A change to the path or to the column mapping therefore has to be made in all
-        /// nine. Each call opens, reads and closes the file again, and nothing is cached between
+        /// thirteen. Each call opens, reads and closes the file again, and nothing is cached between
         /// calls.
         /// </summary>
         public static List<DbCoinInfoVar> GoldFourDollar()
         {
             // The folder is resolved against the application's base directory rather than the
             // working directory, so the database is found whichever folder the program is started
-            // from. The embedded backslash is the Windows separator, matching the Windows Forms
-            // host.
-            string databasefile = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            // from. The embedded '/' is a separator on Windows and Linux
+            // alike.
+            string databasefile = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             // Path.Combine keeps the relative part under the base directory, giving
             // <base>\RequiredByMe\DBs\CoinInfo.db.
             string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, databasefile);
@@ -104,7 +104,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> GoldHalfEagleTurbanHead()
         {
-            string databasefile = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string databasefile = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, databasefile);
             string query = "SELECT * FROM GoldHalfEagleTurbanHead";
             using (SqliteConnection sqlite_conn = new SqliteConnection(@"Data Source=" + dbPath))
@@ -153,7 +153,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> GoldHalfEagleCappedBust()
         {
-            string databasefile = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string databasefile = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, databasefile);
             string query = "SELECT * FROM GoldHalfEagleCappedBust";
             using (SqliteConnection sqlite_conn = new SqliteConnection(@"Data Source=" + dbPath))
@@ -202,7 +202,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> GoldHalfEagleClassicHead()
         {
-            string databasefile = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string databasefile = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, databasefile);
             string query = "SELECT * FROM GoldHalfEagleClassicHead";
             using (SqliteConnection sqlite_conn = new SqliteConnection(@"Data Source=" + dbPath))
@@ -251,7 +251,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> GoldHalfEagleLibertyHeadNoMotto()
         {
-            string databasefile = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string databasefile = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, databasefile);
             string query = "SELECT * FROM GoldHalfEagleLibertyHeadNoMotto";
             using (SqliteConnection sqlite_conn = new SqliteConnection(@"Data Source=" + dbPath))
@@ -300,7 +300,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> GoldHalfEagleLibertyHeadWithMotto()
         {
-            string databasefile = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string databasefile = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, databasefile);
             // The table is GoldHalfEagleLibertyHeadMotto, without the "With" that the method name
             // carries. Renaming the method does not change which table is read, and renaming the
@@ -352,7 +352,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> GoldHalfEagleIndianHead()
         {
-            string databasefile = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string databasefile = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, databasefile);
             string query = "SELECT * FROM GoldHalfEagleIndianHead";
             using (SqliteConnection sqlite_conn = new SqliteConnection(@"Data Source=" + dbPath))
@@ -401,7 +401,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> GoldEagleTurbanHead()
         {
-            string databasefile = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string databasefile = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, databasefile);
             string query = "SELECT * FROM GoldEagleTurbanHead";
             using (SqliteConnection sqlite_conn = new SqliteConnection(@"Data Source=" + dbPath))
@@ -450,9 +450,205 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> GoldEagleLibertyHeadNoMotto()
         {
-            string databasefile = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string databasefile = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, databasefile);
             string query = "SELECT * FROM GoldEagleLibertyHeadNoMotto";
+            using (SqliteConnection sqlite_conn = new SqliteConnection(@"Data Source=" + dbPath))
+            {
+                sqlite_conn.Open();
+
+                using (SqliteCommand cmd = new SqliteCommand(query, sqlite_conn))
+                {
+                    using (SqliteDataReader reader = cmd.ExecuteReader())
+                    {
+                        List<DbCoinInfoVar> queryResults = new List<DbCoinInfoVar>();
+                        while (reader.Read())
+                        {
+                            DbCoinInfoVar resultsRow = new DbCoinInfoVar();
+                            resultsRow.varRYear = reader["Year"].ToString();
+                            resultsRow.varRMint = reader["Mint"].ToString();
+                            resultsRow.varRMintLocation = reader["MintLocation"].ToString();
+                            resultsRow.varRWeight = reader["Weight"].ToString();
+                            resultsRow.varRContent = reader["Content"].ToString();
+                            resultsRow.varRDiameter = reader["Diameter"].ToString();
+                            resultsRow.varRStrikes = reader["Strikes"].ToString();
+                            resultsRow.varRProofs = reader["Proofs"].ToString();
+                            resultsRow.varRDesigner = reader["Designer"].ToString();
+                            resultsRow.varRCoinNotes = reader["CoinNotes"].ToString();
+                            resultsRow.varRCoinImage = reader["CoinImage"].ToString();
+                            resultsRow.varRCoinVariation = reader["Variation"].ToString();
+                            resultsRow.varRCoinGradeG = reader["GradeG"].ToString();
+                            resultsRow.varRCoinGradeVG = reader["GradeVG"].ToString();
+                            resultsRow.varRCoinGradeF = reader["GradeF"].ToString();
+                            resultsRow.varRCoinGradeVF = reader["GradeVF"].ToString();
+                            resultsRow.varRCoinGradeEF = reader["GradeEF"].ToString();
+                            resultsRow.varRCoinGradeAU = reader["GradeAU"].ToString();
+                            resultsRow.varRCoinGradeMS = reader["GradeMS"].ToString();
+                            resultsRow.varRCoinGradePF = reader["GradePF"].ToString();
+                            queryResults.Add(resultsRow);
+                        }
+                        return queryResults;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same read as GoldFourDollar, against the GoldEagleLibertyHeadWithMotto table, and it opens
+        /// its own connection.
+        /// </summary>
+        public static List<DbCoinInfoVar> GoldEagleLibertyHeadWithMotto()
+        {
+            string databasefile = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, databasefile);
+            string query = "SELECT * FROM GoldEagleLibertyHeadWithMotto";
+            using (SqliteConnection sqlite_conn = new SqliteConnection(@"Data Source=" + dbPath))
+            {
+                sqlite_conn.Open();
+
+                using (SqliteCommand cmd = new SqliteCommand(query, sqlite_conn))
+                {
+                    using (SqliteDataReader reader = cmd.ExecuteReader())
+                    {
+                        List<DbCoinInfoVar> queryResults = new List<DbCoinInfoVar>();
+                        while (reader.Read())
+                        {
+                            DbCoinInfoVar resultsRow = new DbCoinInfoVar();
+                            resultsRow.varRYear = reader["Year"].ToString();
+                            resultsRow.varRMint = reader["Mint"].ToString();
+                            resultsRow.varRMintLocation = reader["MintLocation"].ToString();
+                            resultsRow.varRWeight = reader["Weight"].ToString();
+                            resultsRow.varRContent = reader["Content"].ToString();
+                            resultsRow.varRDiameter = reader["Diameter"].ToString();
+                            resultsRow.varRStrikes = reader["Strikes"].ToString();
+                            resultsRow.varRProofs = reader["Proofs"].ToString();
+                            resultsRow.varRDesigner = reader["Designer"].ToString();
+                            resultsRow.varRCoinNotes = reader["CoinNotes"].ToString();
+                            resultsRow.varRCoinImage = reader["CoinImage"].ToString();
+                            resultsRow.varRCoinVariation = reader["Variation"].ToString();
+                            resultsRow.varRCoinGradeG = reader["GradeG"].ToString();
+                            resultsRow.varRCoinGradeVG = reader["GradeVG"].ToString();
+                            resultsRow.varRCoinGradeF = reader["GradeF"].ToString();
+                            resultsRow.varRCoinGradeVF = reader["GradeVF"].ToString();
+                            resultsRow.varRCoinGradeEF = reader["GradeEF"].ToString();
+                            resultsRow.varRCoinGradeAU = reader["GradeAU"].ToString();
+                            resultsRow.varRCoinGradeMS = reader["GradeMS"].ToString();
+                            resultsRow.varRCoinGradePF = reader["GradePF"].ToString();
+                            queryResults.Add(resultsRow);
+                        }
+                        return queryResults;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same read as GoldFourDollar, against the GoldEagleIndianHead table, and it opens
+        /// its own connection.
+        /// </summary>
+        public static List<DbCoinInfoVar> GoldEagleIndianHead()
+        {
+            string databasefile = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, databasefile);
+            string query = "SELECT * FROM GoldEagleIndianHead";
+            using (SqliteConnection sqlite_conn = new SqliteConnection(@"Data Source=" + dbPath))
+            {
+                sqlite_conn.Open();
+
+                using (SqliteCommand cmd = new SqliteCommand(query, sqlite_conn))
+                {
+                    using (SqliteDataReader reader = cmd.ExecuteReader())
+                    {
+                        List<DbCoinInfoVar> queryResults = new List<DbCoinInfoVar>();
+                        while (reader.Read())
+                        {
+                            DbCoinInfoVar resultsRow = new DbCoinInfoVar();
+                            resultsRow.varRYear = reader["Year"].ToString();
+                            resultsRow.varRMint = reader["Mint"].ToString();
+                            resultsRow.varRMintLocation = reader["MintLocation"].ToString();
+                            resultsRow.varRWeight = reader["Weight"].ToString();
+                            resultsRow.varRContent = reader["Content"].ToString();
+                            resultsRow.varRDiameter = reader["Diameter"].ToString();
+                            resultsRow.varRStrikes = reader["Strikes"].ToString();
+                            resultsRow.varRProofs = reader["Proofs"].ToString();
+                            resultsRow.varRDesigner = reader["Designer"].ToString();
+                            resultsRow.varRCoinNotes = reader["CoinNotes"].ToString();
+                            resultsRow.varRCoinImage = reader["CoinImage"].ToString();
+                            resultsRow.varRCoinVariation = reader["Variation"].ToString();
+                            resultsRow.varRCoinGradeG = reader["GradeG"].ToString();
+                            resultsRow.varRCoinGradeVG = reader["GradeVG"].ToString();
+                            resultsRow.varRCoinGradeF = reader["GradeF"].ToString();
+                            resultsRow.varRCoinGradeVF = reader["GradeVF"].ToString();
+                            resultsRow.varRCoinGradeEF = reader["GradeEF"].ToString();
+                            resultsRow.varRCoinGradeAU = reader["GradeAU"].ToString();
+                            resultsRow.varRCoinGradeMS = reader["GradeMS"].ToString();
+                            resultsRow.varRCoinGradePF = reader["GradePF"].ToString();
+                            queryResults.Add(resultsRow);
+                        }
+                        return queryResults;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same read as GoldFourDollar, against the GoldDoubleEagleLibertyHead table, and it opens
+        /// its own connection.
+        /// </summary>
+        public static List<DbCoinInfoVar> GoldDoubleEagleLibertyHead()
+        {
+            string databasefile = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, databasefile);
+            string query = "SELECT * FROM GoldDoubleEagleLibertyHead";
+            using (SqliteConnection sqlite_conn = new SqliteConnection(@"Data Source=" + dbPath))
+            {
+                sqlite_conn.Open();
+
+                using (SqliteCommand cmd = new SqliteCommand(query, sqlite_conn))
+                {
+                    using (SqliteDataReader reader = cmd.ExecuteReader())
+                    {
+                        List<DbCoinInfoVar> queryResults = new List<DbCoinInfoVar>();
+                        while (reader.Read())
+                        {
+                            DbCoinInfoVar resultsRow = new DbCoinInfoVar();
+                            resultsRow.varRYear = reader["Year"].ToString();
+                            resultsRow.varRMint = reader["Mint"].ToString();
+                            resultsRow.varRMintLocation = reader["MintLocation"].ToString();
+                            resultsRow.varRWeight = reader["Weight"].ToString();
+                            resultsRow.varRContent = reader["Content"].ToString();
+                            resultsRow.varRDiameter = reader["Diameter"].ToString();
+                            resultsRow.varRStrikes = reader["Strikes"].ToString();
+                            resultsRow.varRProofs = reader["Proofs"].ToString();
+                            resultsRow.varRDesigner = reader["Designer"].ToString();
+                            resultsRow.varRCoinNotes = reader["CoinNotes"].ToString();
+                            resultsRow.varRCoinImage = reader["CoinImage"].ToString();
+                            resultsRow.varRCoinVariation = reader["Variation"].ToString();
+                            resultsRow.varRCoinGradeG = reader["GradeG"].ToString();
+                            resultsRow.varRCoinGradeVG = reader["GradeVG"].ToString();
+                            resultsRow.varRCoinGradeF = reader["GradeF"].ToString();
+                            resultsRow.varRCoinGradeVF = reader["GradeVF"].ToString();
+                            resultsRow.varRCoinGradeEF = reader["GradeEF"].ToString();
+                            resultsRow.varRCoinGradeAU = reader["GradeAU"].ToString();
+                            resultsRow.varRCoinGradeMS = reader["GradeMS"].ToString();
+                            resultsRow.varRCoinGradePF = reader["GradePF"].ToString();
+                            queryResults.Add(resultsRow);
+                        }
+                        return queryResults;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same read as GoldFourDollar, against the GoldDoubleEagleSaintGaudens table, and it opens
+        /// its own connection.
+        /// </summary>
+        public static List<DbCoinInfoVar> GoldDoubleEagleSaintGaudens()
+        {
+            string databasefile = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, databasefile);
+            string query = "SELECT * FROM GoldDoubleEagleSaintGaudens";
             using (SqliteConnection sqlite_conn = new SqliteConnection(@"Data Source=" + dbPath))
             {
                 sqlite_conn.Open();

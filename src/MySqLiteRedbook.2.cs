@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using System.Drawing.Drawing2D;
 using System.IO;
 using System.Linq;
-using System.Reflection.Metadata;
-using System.Reflection.Metadata.Ecma335;
-using PeldeNor.Properties;
 
 namespace PeldeNor
 {
@@ -20,7 +17,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentClassicHead(string passCoinYear, string passCoinMint)
         {
-            string dbCoinRedBook = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string dbCoinRedBook = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             // The path is rooted at the application's base directory, not the current working
             // directory. A shortcut that starts the program from another folder still finds the
             // database.
@@ -110,7 +107,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentLibertyHead(string passCoinYear, string passCoinMint)
         {
-            string dbCoinRedBook = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string dbCoinRedBook = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string newDataBaseFileRedBook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbCoinRedBook);
             // This table must have the same nineteen columns read below, or the first matching row
             // throws.
@@ -160,7 +157,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentBraidedHair(string passCoinYear, string passCoinMint)
         {
-            string dbCoinRedBook = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string dbCoinRedBook = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string newDataBaseFileRedBook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbCoinRedBook);
             // Year and Mint are compared exactly. A year passed with surrounding spaces will not
             // match a stored value without them.
@@ -211,7 +208,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> SmallCentFlyingEagle(string passCoinYear, string passCoinMint)
         {
-            string dbCoinRedBook = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string dbCoinRedBook = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string newDataBaseFileRedBook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbCoinRedBook);
             // The table name is part of the literal SQL. Renaming the table in the database
             // requires changing this string.
@@ -261,7 +258,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> SmallCentIndianHead(string passCoinYear, string passCoinMint)
         {
-            string dbCoinRedBook = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string dbCoinRedBook = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string newDataBaseFileRedBook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbCoinRedBook);
             // Only rows whose Year and Mint both equal the bound values are returned. A year with
             // no row for the given mint yields an empty list.
@@ -311,7 +308,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> SmallCentLincolnWheat(string passCoinYear, string passCoinMint)
         {
-            string dbCoinRedBook = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string dbCoinRedBook = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string newDataBaseFileRedBook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbCoinRedBook);
             // Several rows sharing one year and mint are all returned, in no guaranteed order.
             string queryRedBookCoin = "SELECT * FROM SmallCentLincolnWheat WHERE Year= @year AND Mint=@mint";
@@ -360,7 +357,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> SmallCentLincolnMemorial(string passCoinYear, string passCoinMint)
         {
-            string dbCoinRedBook = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string dbCoinRedBook = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string newDataBaseFileRedBook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbCoinRedBook);
             // A NULL Mint in this table cannot be selected, because "=" never matches NULL.
             string queryRedBookCoin = "SELECT * FROM SmallCentLincolnMemorial WHERE Year= @year AND Mint=@mint";
@@ -409,7 +406,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> SmallCentLincolnBicentennial(string passCoinYear, string passCoinMint)
         {
-            string dbCoinRedBook = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string dbCoinRedBook = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string newDataBaseFileRedBook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbCoinRedBook);
             // The mint comparison is case-sensitive unless the column declares another collation.
             string queryRedBookCoin = "SELECT * FROM SmallCentLincolnBicentennial WHERE Year= @year AND Mint=@mint";
@@ -458,7 +455,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> SmallCentLincolnShield(string passCoinYear, string passCoinMint)
         {
-            string dbCoinRedBook = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string dbCoinRedBook = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string newDataBaseFileRedBook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbCoinRedBook);
             // Each call opens its own connection, so results reflect the file's contents at the
             // moment of the call.

@@ -21,7 +21,7 @@ namespace PeldeNor
         {
             // Every method here builds this relative path on its own. Renaming the folder or the
             // file means changing it in each method.
-            string CoinDbName = "RequiredByMe\\DBs\\" + "CoinInfo.db";
+            string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
             // The path is resolved against the application's base directory, not the current
             // working directory, so the lookup works however the program is started. If the file
             // is missing, Microsoft.Data.Sqlite's default open mode creates an empty database at
@@ -121,7 +121,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> ThreeCentPieceSilver(string passCoinYear, string passCoinMint)
         {
-            string CoinDbName = "RequiredByMe\\DBs\\" + "CoinInfo.db";
+            string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
             string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Get the path to the SQLite database file
@@ -187,7 +187,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> ThreeCentPieceNickel(string passCoinYear, string passCoinMint)
         {
-            string CoinDbName = "RequiredByMe\\DBs\\" + "CoinInfo.db";
+            string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
             string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Get the path to the SQLite database file
@@ -249,7 +249,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> HalfDisme(string passCoinYear, string passCoinMint)
         {
-            string CoinDbName = "RequiredByMe\\DBs\\" + "CoinInfo.db";
+            string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
             string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Get the path to the SQLite database file
@@ -312,7 +312,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> HalfDimeFlowingHair(string passCoinYear, string passCoinMint)
         {
-            string CoinDbName = "RequiredByMe\\DBs\\" + "CoinInfo.db";
+            string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
             string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Get the path to the SQLite database file
@@ -374,7 +374,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> HalfDimeDrapedBust(string passCoinYear, string passCoinMint)
         {
-            string CoinDbName = "RequiredByMe\\DBs\\" + "CoinInfo.db";
+            string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
             string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Get the path to the SQLite database file
@@ -437,7 +437,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> HalfDimeCappedBust(string passCoinYear, string passCoinMint)
         {
-            string CoinDbName = "RequiredByMe\\DBs\\" + "CoinInfo.db";
+            string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
             string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Get the path to the SQLite database file
@@ -499,7 +499,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> HalfDimeSeatedLiberty(string passCoinYear, string passCoinMint)
         {
-            string CoinDbName = "RequiredByMe\\DBs\\" + "CoinInfo.db";
+            string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
             string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Get the path to the SQLite database file
@@ -563,7 +563,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> NickleShield(string passCoinYear, string passCoinMint)
         {
-            string CoinDbName = "RequiredByMe\\DBs\\" + "CoinInfo.db";
+            string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
             string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Get the path to the SQLite database file

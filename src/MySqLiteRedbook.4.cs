@@ -15,11 +15,11 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> NickleVictory(string passCoinYear, string passCoinMint)
         {
-            string relativePathDbSource = "RequiredByMe\\DBs\\CoinInfo.db";
+            string relativePathDbSource = "RequiredByMe/DBs/CoinInfo.db";
             // The path resolves against the executable's folder rather than the working directory,
             // so lookups work however the program is launched. The database has to ship beside the
-            // executable under RequiredByMe\DBs. The backslash separator ties this path to
-            // Windows.
+            // executable under RequiredByMe\DBs. The '/' separator serves on Windows and
+            // Linux alike.
             string pathDbSource = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePathDbSource);
             // Only year and mint are bound as parameters. The table name is part of the literal
             // because SQLite cannot bind identifiers. Both comparisons are exact. Under SQLite's
@@ -99,7 +99,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> NickleIndianHead(string passCoinYear, string passCoinMint)
         {
-            string relativePathDbSource = "RequiredByMe\\DBs\\CoinInfo.db";
+            string relativePathDbSource = "RequiredByMe/DBs/CoinInfo.db";
             string pathDbSource = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePathDbSource);
             string queryString = "SELECT * FROM NickleIndianHead WHERE Year= @year AND Mint=@mint";
             using (var conection = new SqliteConnection("Data Source=" + pathDbSource))
@@ -149,7 +149,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> NickleJefferson(string passCoinYear, string passCoinMint)
         {
-            string relativePathDbSource = "RequiredByMe\\DBs\\CoinInfo.db";
+            string relativePathDbSource = "RequiredByMe/DBs/CoinInfo.db";
             string pathDbSource = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePathDbSource);
             // The table named here must stay in step with the method name, since callers pick the
             // series by choosing the method.
@@ -201,7 +201,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DimeDrapedBust(string passCoinYear, string passCoinMint)
         {
-            string relativePathDbSource = "RequiredByMe\\DBs\\CoinInfo.db";
+            string relativePathDbSource = "RequiredByMe/DBs/CoinInfo.db";
             string pathDbSource = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePathDbSource);
             string queryString = "SELECT * FROM DimeDrapedBust WHERE Year= @year AND Mint=@mint";
             using (var conection = new SqliteConnection("Data Source=" + pathDbSource))
@@ -251,7 +251,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DimeCappedBust(string passCoinYear, string passCoinMint)
         {
-            string relativePathDbSource = "RequiredByMe\\DBs\\CoinInfo.db";
+            string relativePathDbSource = "RequiredByMe/DBs/CoinInfo.db";
             string pathDbSource = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePathDbSource);
             string queryString = "SELECT * FROM DimeCappedBust WHERE Year= @year AND Mint=@mint";
             using (var conection = new SqliteConnection("Data Source=" + pathDbSource))
@@ -301,7 +301,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DimeSeatedLiberty(string passCoinYear, string passCoinMint)
         {
-            string relativePathDbSource = "RequiredByMe\\DBs\\CoinInfo.db";
+            string relativePathDbSource = "RequiredByMe/DBs/CoinInfo.db";
             string pathDbSource = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePathDbSource);
             string queryString = "SELECT * FROM DimeSeatedLiberty WHERE Year= @year AND Mint=@mint";
             using (var conection = new SqliteConnection("Data Source=" + pathDbSource))
@@ -351,7 +351,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DimeBarber(string passCoinYear, string passCoinMint)
         {
-            string relativePathDbSource = "RequiredByMe\\DBs\\CoinInfo.db";
+            string relativePathDbSource = "RequiredByMe/DBs/CoinInfo.db";
             string pathDbSource = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePathDbSource);
             string queryString = "SELECT * FROM DimeBarber WHERE Year= @year AND Mint=@mint";
             using (var conection = new SqliteConnection("Data Source=" + pathDbSource))
@@ -401,7 +401,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DimeWingedLiberty(string passCoinYear, string passCoinMint)
         {
-            string relativePathDbSource = "RequiredByMe\\DBs\\CoinInfo.db";
+            string relativePathDbSource = "RequiredByMe/DBs/CoinInfo.db";
             string pathDbSource = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePathDbSource);
             // Year is bound as text, so a value with stray spaces or a leading zero finds no row
             // unless the column's type converts it.
@@ -453,7 +453,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> DimeRoosevelt(string passCoinYear, string passCoinMint)
         {
-            string relativePathDbSource = "RequiredByMe\\DBs\\CoinInfo.db";
+            string relativePathDbSource = "RequiredByMe/DBs/CoinInfo.db";
             string pathDbSource = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePathDbSource);
             string queryString = "SELECT * FROM DimeRoosevelt WHERE Year= @year AND Mint=@mint";
             using (var conection = new SqliteConnection("Data Source=" + pathDbSource))

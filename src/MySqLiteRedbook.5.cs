@@ -1,6 +1,5 @@
 using Microsoft.Data.Sqlite;
 using System.Data.Common;
-using PeldeNor.Resources;
 using System.Windows;
 using System;
 using System.Collections.Generic;
@@ -14,7 +13,7 @@ namespace PeldeNor
     /// matching year and mint, and copy every column into a DbCoinInfoVar as a string. No state is
     /// kept between calls.
     /// </summary>
-    internal class MySqLiteRedbook
+    internal partial class MySqLiteRedbook
     {
         /// <summary>
         /// Returns the TwentyCentPiece rows whose Year and Mint equal the given values. Both
@@ -24,7 +23,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> TwentyCentPiece(string passCoinYear, string passCoinMint)
         {
             // subfolder that holds the database
-            string subFolder = "RequiredByMe\\DBs";
+            string subFolder = "RequiredByMe/DBs";
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
@@ -118,7 +117,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> QuarterDrapedBust(string passCoinYear, string passCoinMint)
         {
             // subfolder that holds the database
-            string subFolder = "RequiredByMe\\DBs";
+            string subFolder = "RequiredByMe/DBs";
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
@@ -171,7 +170,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> QuarterCappedBust(string passCoinYear, string passCoinMint)
         {
             // subfolder that holds the database
-            string subFolder = "RequiredByMe\\DBs";
+            string subFolder = "RequiredByMe/DBs";
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
@@ -224,7 +223,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> QuarterSeatedLiberty(string passCoinYear, string passCoinMint)
         {
             // subfolder that holds the database
-            string subFolder = "RequiredByMe\\DBs";
+            string subFolder = "RequiredByMe/DBs";
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
@@ -277,7 +276,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> QuarterBarber(string passCoinYear, string passCoinMint)
         {
             // subfolder that holds the database
-            string subFolder = "RequiredByMe\\DBs";
+            string subFolder = "RequiredByMe/DBs";
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
@@ -330,7 +329,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> QuarterStandingLiberty(string passCoinYear, string passCoinMint)
         {
             // subfolder that holds the database
-            string subFolder = "RequiredByMe\\DBs";
+            string subFolder = "RequiredByMe/DBs";
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
@@ -383,7 +382,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> QuarterWashington(string passCoinYear, string passCoinMint)
         {
             // subfolder that holds the database
-            string subFolder = "RequiredByMe\\DBs";
+            string subFolder = "RequiredByMe/DBs";
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
@@ -436,7 +435,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> QuarterStates(string passCoinYear, string passCoinMint)
         {
             // subfolder that holds the database
-            string subFolder = "RequiredByMe\\DBs";
+            string subFolder = "RequiredByMe/DBs";
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
@@ -491,7 +490,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> QuarterTerritories(string passCoinYear, string passCoinMint)
         {
             // subfolder that holds the database
-            string subFolder = "RequiredByMe\\DBs";
+            string subFolder = "RequiredByMe/DBs";
             // database name
             string DBName = "CoinInfo.db";
             // combine paths

@@ -2,7 +2,6 @@ using Microsoft.Data.Sqlite;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using static PeldeNor.UserControl1;
 
 namespace PeldeNor
 {
@@ -20,7 +19,7 @@ namespace PeldeNor
             // The path is built from the application's base directory, not the current working
             // directory, so launching from a shortcut or another folder still finds the file. The
             // database must ship under RequiredByMe\DBs beside the executable.
-            string AdjFilePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string AdjFilePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string path = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, AdjFilePath);
             // SQLite cannot bind table names as parameters, so the table is written into the text
             // and only year and mint are bound. SELECT * is fine because every column is read by
@@ -100,7 +99,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> QuarterWashingtonCrossingDelaware(string passCoinYear, string passCoinMint)
         {
 
-            string AdjFilePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string AdjFilePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string path = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, AdjFilePath);
             string sql = "SELECT * FROM QuarterWashingtonCrossingDelaware WHERE Year= @Year AND Mint=@Mint";
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + path))
@@ -151,7 +150,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> QuarterProminentWomen(string passCoinYear, string passCoinMint)
         {
 
-            string AdjFilePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string AdjFilePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string path = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, AdjFilePath);
             string sql = "SELECT * FROM QuarterProminentWomen WHERE Year= @Year AND Mint=@Mint";
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + path))
@@ -202,7 +201,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarFlowingHair(string passCoinYear, string passCoinMint)
         {
 
-            string AdjFilePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string AdjFilePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string path = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, AdjFilePath);
             string sql = "SELECT * FROM HalfDollarFlowingHair WHERE Year= @Year AND Mint=@Mint";
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + path))
@@ -253,7 +252,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarDrapedBust(string passCoinYear, string passCoinMint)
         {
 
-            string AdjFilePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string AdjFilePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string path = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, AdjFilePath);
             string sql = "SELECT * FROM HalfDollarDrapedBust WHERE Year= @Year AND Mint=@Mint";
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + path))
@@ -303,7 +302,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarCappedBust(string passCoinYear, string passCoinMint)
         {
 
-            string AdjFilePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string AdjFilePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string path = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, AdjFilePath);
             string sql = "SELECT * FROM HalfDollarCappedBust WHERE Year= @Year AND Mint=@Mint";
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + path))
@@ -353,7 +352,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarSeatedLiberty(string passCoinYear, string passCoinMint)
         {
 
-            string AdjFilePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string AdjFilePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string path = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, AdjFilePath);
             string sql = "SELECT * FROM HalfDollarSeatedLiberty WHERE Year= @Year AND Mint=@Mint";
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + path))
@@ -403,7 +402,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarBarber(string passCoinYear, string passCoinMint)
         {
 
-            string AdjFilePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string AdjFilePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string path = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, AdjFilePath);
             string sql = "SELECT * FROM HalfDollarBarber WHERE Year= @Year AND Mint=@Mint";
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + path))
@@ -453,7 +452,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarWalkingLiberty(string passCoinYear, string passCoinMint)
         {
 
-            string AdjFilePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+            string AdjFilePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
             string path = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, AdjFilePath);
             string sql = "SELECT * FROM HalfDollarWalkingLiberty WHERE Year= @Year AND Mint=@Mint";
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + path))

@@ -21,7 +21,7 @@ namespace PeldeNor
             // Returns one record per row of HalfDollarFranklin whose Year and Mint equal the given
             // strings exactly. The comparison is SQLite's "=" on the stored values, so for text
             // columns "o" does not match "O", and no trimming is done.
-            var dbName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
 
             // Resolving against the application's base directory rather than the working directory
             // keeps the lookup on the bundled file even when the program is started from another
@@ -120,7 +120,7 @@ namespace PeldeNor
 
             // Same lookup as HalfDollarFranklin, run against the HalfDollarKennedy table. The
             // null, culture, ordering and missing-file rules noted there apply here unchanged.
-            var dbName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
 
             var DbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbName);
             // The column names read below must exist in HalfDollarKennedy just as in the other
@@ -178,7 +178,7 @@ namespace PeldeNor
         {
             // Same lookup as HalfDollarFranklin, run against the DollarFlowingHair table. A year
             // or mint with no row here yields an empty list, not an error.
-            var dbName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
 
             var DbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbName);
             var strQuery = "SELECT * FROM DollarFlowingHair WHERE Year= @passCoinYear AND Mint=@passCoinMint";
@@ -238,7 +238,7 @@ namespace PeldeNor
             // Same lookup as HalfDollarFranklin, run against the DollarDrapedBust table. Each call
             // opens and closes its own connection, so no connection object is shared between
             // calls.
-            var dbName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
 
             var DbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbName);
             var strQuery = "SELECT * FROM DollarDrapedBust WHERE Year= @passCoinYear AND Mint=@passCoinMint";
@@ -297,7 +297,7 @@ namespace PeldeNor
         {
             // Same lookup as HalfDollarFranklin, run against the DollarGobrecht table. Null
             // arguments are sent as empty strings, and blank columns come back as empty strings.
-            var dbName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
 
             var DbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbName);
             var strQuery = "SELECT * FROM DollarGobrecht WHERE Year= @passCoinYear AND Mint=@passCoinMint";
@@ -357,7 +357,7 @@ namespace PeldeNor
             // Same lookup as HalfDollarFranklin, run against the DollarSeatedLiberty table.
             // Several rows for one year and mint come back as several entries in no guaranteed
             // order.
-            var dbName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
 
             var DbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbName);
             var strQuery = "SELECT * FROM DollarSeatedLiberty WHERE Year= @passCoinYear AND Mint=@passCoinMint";
@@ -416,7 +416,7 @@ namespace PeldeNor
         {
             // Same lookup as HalfDollarFranklin, run against the DollarTradeSilver table. Numeric
             // columns are formatted with the current culture, as noted for Weight there.
-            var dbName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
 
             var DbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbName);
             var strQuery = "SELECT * FROM DollarTradeSilver WHERE Year= @passCoinYear AND Mint=@passCoinMint";
@@ -475,7 +475,7 @@ namespace PeldeNor
         {
             // Same lookup as HalfDollarFranklin, run against the DollarMorganSilver table. The
             // table must carry every column named below, including all eight grade columns.
-            var dbName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
 
             var DbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbName);
             var strQuery = "SELECT * FROM DollarMorganSilver WHERE Year= @passCoinYear AND Mint=@passCoinMint";
@@ -535,7 +535,7 @@ namespace PeldeNor
             // Same lookup as HalfDollarFranklin, run against the DollarPeaceSilver table. If the
             // database file is missing, an empty one is created and the query throws for the
             // missing table.
-            var dbName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            var dbName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
 
             var DbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbName);
             var strQuery = "SELECT * FROM DollarPeaceSilver WHERE Year= @passCoinYear AND Mint=@passCoinMint";

@@ -18,10 +18,10 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> DollarEisenhower(string passCoinYear, string passCoinMint)
         {
             
-            string dbpath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbpath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             // The path is resolved against the application's base directory, not the working
             // directory, so the lookup finds the file however the program is launched. The
-            // backslash in the folder literal ties the path to Windows separators.
+            // '/' in the folder literal is a separator on Windows and Linux alike.
             string ConnectPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbpath);
 
           
@@ -121,7 +121,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> DollarSusanBAnthony(string passCoinYear, string passCoinMint)
         {
 
-            string dbpath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbpath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string ConnectPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbpath);
 
 
@@ -190,7 +190,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> DollarSacagawea(string passCoinYear, string passCoinMint)
         {
 
-            string dbpath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbpath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string ConnectPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbpath);
 
 
@@ -259,7 +259,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> DollarPresidential(string passCoinYear, string passCoinMint)
         {
 
-            string dbpath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbpath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string ConnectPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbpath);
 
 
@@ -328,7 +328,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> DollarAmericanInnovation(string passCoinYear, string passCoinMint)
         {
 
-            string dbpath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbpath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string ConnectPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbpath);
 
 
@@ -398,7 +398,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfCentLibertyCapHeadLeftList()
         {
             
-            string dbpath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbpath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbpath);
 
             // The connection string is built the same way as the dollar methods' interpolated one.
@@ -476,7 +476,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfCentLibertyCapHeadRightList()
         {
 
-            string dbpath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbpath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbpath);
 
             string sqliteConnectionPath = "Data Source=" + path;
@@ -543,7 +543,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfCentDrapedBustList()
         {
 
-            string dbpath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbpath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbpath);
 
             string sqliteConnectionPath = "Data Source=" + path;
@@ -610,7 +610,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfCentClassicHeadList()
         {
 
-            string dbpath = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string dbpath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbpath);
 
             string sqliteConnectionPath = "Data Source=" + path;

@@ -14,8 +14,8 @@ namespace PeldeNor
         {
             // The path is resolved against BaseDirectory, not the working directory. The database
             // is found beside the executable even when the app is started from a shortcut or
-            // another folder. The backslash in the folder name is a Windows separator.
-            string folderName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            // another folder. The '/' in the folder name is a separator on Windows and Linux.
+            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
             // No Mode is set, so Microsoft.Data.Sqlite opens with ReadWriteCreate. If CoinInfo.db
             // is missing, Open creates an empty file in its place and the SELECT then fails with a
@@ -96,7 +96,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentFlowingHairChainReverseList()
         {
-            string folderName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
             string connectionString = $"Data Source={_FullPath}";
 
@@ -146,7 +146,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentFlowingHairWreathReverseList()
         {
-            string folderName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
             string connectionString = $"Data Source={_FullPath}";
 
@@ -195,7 +195,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentLibertyCapList()
         {
-            string folderName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
             string connectionString = $"Data Source={_FullPath}";
 
@@ -244,7 +244,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentDrapedBustList()
         {
-            string folderName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
             string connectionString = $"Data Source={_FullPath}";
 
@@ -293,7 +293,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentClassicHeadList()
         {
-            string folderName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
             string connectionString = $"Data Source={_FullPath}";
 
@@ -342,7 +342,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentLibertyHeadList()
         {
-            string folderName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
             string connectionString = $"Data Source={_FullPath}";
 
@@ -392,7 +392,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentBraidedHairList()
         {
-            string folderName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
             string connectionString = $"Data Source={_FullPath}";
 
@@ -442,7 +442,7 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> SmallCentFlyingEagleList()
         {
-            string folderName = Path.Combine("RequiredByMe\\DBs", "CoinInfo.db");
+            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
             string connectionString = $"Data Source={_FullPath}";
 

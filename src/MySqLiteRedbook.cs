@@ -12,7 +12,7 @@ namespace PeldeNor
 		public static List<DbCoinInfoVar> RedBookCountryList()
 		{
 			// Get the path to the database file
-			var rDbRelativePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
 			// The database is resolved against the application's base directory rather than the
 			// current working directory. This lets lookups keep working when the program is
 			// started from a shortcut or another folder.
@@ -34,7 +34,7 @@ namespace PeldeNor
 		public static List<DbCoinInfoVar> HalfCentLibertyCapHeadLeft(string passCoinYear, string passCoinMint)
 		{
 			// Get the path to the database file
-			var rDbRelativePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
 			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
@@ -114,7 +114,7 @@ namespace PeldeNor
 		public static List<DbCoinInfoVar> HalfCentLibertyCapHeadRight(string passCoinYear, string passCoinMint)
 		{
 			// Get the path to the database file
-			var rDbRelativePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
 			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
@@ -179,7 +179,7 @@ namespace PeldeNor
 		public static List<DbCoinInfoVar> HalfCentDrapedBust(string passCoinYear, string passCoinMint)
 		{
 			// Get the path to the database file
-			var rDbRelativePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
 			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
@@ -244,7 +244,7 @@ namespace PeldeNor
 		public static List<DbCoinInfoVar> HalfCentClassicHead(string passCoinYear, string passCoinMint)
 		{
 			// Get the path to the database file
-			var rDbRelativePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
 			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
@@ -308,7 +308,7 @@ namespace PeldeNor
 		public static List<DbCoinInfoVar> HalfCentBraidedHair(string passCoinYear, string passCoinMint)
 		{
 			// Get the path to the database file
-			var rDbRelativePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
 			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
@@ -374,7 +374,7 @@ namespace PeldeNor
 		public static List<DbCoinInfoVar> LargeCentFlowingHairChainReverse(string passCoinYear, string passCoinMint)
 		{
 			// Get the path to the database file
-			var rDbRelativePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
 			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
@@ -439,7 +439,7 @@ namespace PeldeNor
 		public static List<DbCoinInfoVar> LargeCentFlowingHairWreathReverse(string passCoinYear, string passCoinMint)
 		{
 			// Get the path to the database file
-			var rDbRelativePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
 			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
@@ -502,7 +502,7 @@ namespace PeldeNor
 		public static List<DbCoinInfoVar> LargeCentLibertyCap(string passCoinYear, string passCoinMint)
 		{
 			// Get the path to the database file
-			var rDbRelativePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
 			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
@@ -567,7 +567,7 @@ namespace PeldeNor
 		public static List<DbCoinInfoVar> LargeCentDrapedBust(string passCoinYear, string passCoinMint)
 		{
 			// Get the path to the database file
-			var rDbRelativePath = Path.Combine(@"RequiredByMe\DBs", "CoinInfo.db");
+			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
 			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
