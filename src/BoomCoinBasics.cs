@@ -876,9 +876,9 @@ namespace PeldeNor
             // Setting Rtf replaces the whole content of the box.
             rtBasicInfo.Rtf = coinContentWeightDiameterContentDesigner;
 
-            // Loads the picture named by the last row. The file must exist under BoomerImages, or
-            // the Bitmap constructor throws.
-            Bitmap CoinImage = new Bitmap(imagesPath + varRCoinImage);
+            // Loads the picture named by the last row; a series with no rows shows none. The file
+            // must exist under BoomerImages, or the Bitmap constructor throws.
+            Bitmap CoinImage = coinInfoList.Count > 0 ? new Bitmap(imagesPath + varRCoinImage) : null;
 
             // The picture box uses StretchImage, so the picture fills the 291 x 158 box without
             // keeping its proportions.
