@@ -341,6 +341,9 @@ namespace PeldeNor
             {
                 varCoinCountry = countryList[i].varCoinCountry.ToString();
                 TreeNode node = new TreeNode(varCoinCountry);
+                // Name equals the text so the constructor can find the node with Nodes["United
+                // States"].
+                node.Name = varCoinCountry;
                 node.ImageKey = varCoinCountry;
                 node.SelectedImageKey = varCoinCountry;
                 nodeList.Add(node);

@@ -43,11 +43,11 @@ namespace PeldeNor.Tests
         }
 
         /// <summary>Puts one coin into the collection and returns its key.</summary>
-        public static long AddCoin(string country, string type, object year, string mint, string sell, string grade, string condition, string title, string notes = "", string image1 = "")
+        public static long AddCoin(string country, string type, object year, string mint, string sell, string grade, string condition, string title, string notes = "")
         {
             Sql("BoomersCoinDb.db", "INSERT INTO Catalog (Country, CoinType, CoinDate, CoinMint, CoinNotes, CoinCost, CoinSell, CoinGrade, CoinTitle, FileImage1, FileImage2, FileImage3, FileImage4, FileImage5, FileImage6, CoinCondition, CoinVariation, DateAdded) " +
-                "VALUES (@p0, @p1, @p2, @p3, @p4, '$1.00', @p5, @p6, @p7, @p8, '', '', '', '', '', @p9, '', '01-02-2020 10:00:00|01-02-2020 10:00:00')",
-                country, type, year, mint, notes, sell, grade, title, image1, condition);
+                "VALUES (@p0, @p1, @p2, @p3, @p4, '$1.00', @p5, @p6, @p7, '', '', '', '', '', '', @p8, '', '01-02-2020 10:00:00|01-02-2020 10:00:00')",
+                country, type, year, mint, notes, sell, grade, title, condition);
             return (long)Sql("BoomersCoinDb.db", "SELECT max(PriKey) FROM Catalog");
         }
 
