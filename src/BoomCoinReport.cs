@@ -155,7 +155,7 @@ namespace PeldeNor
 
                     // Draw the subitem text
                     RectangleF rectangle = new RectangleF(xPos, yPos, columnWidth, lineHeight);
-                    graphics.DrawString(subItemText, font, Brushes.Black, rectangle);
+                    graphics.DrawString(subItemText, font, Brushes.Black, rectangle, new StringFormat(StringFormatFlags.NoClip));
 
                 }
 
@@ -1277,7 +1277,7 @@ namespace PeldeNor
 
                     // Draw the subitem text
                     RectangleF rectangle = new RectangleF(xPos, yPos, columnWidth, lineHeight);
-                    graphics.DrawString(subItemText, font, Brushes.Black, rectangle);
+                    graphics.DrawString(subItemText, font, Brushes.Black, rectangle, new StringFormat(StringFormatFlags.NoClip));
 
                 }
 
@@ -1588,7 +1588,7 @@ namespace PeldeNor
 
                     // Draw the subitem text
                     RectangleF rectangle = new RectangleF(xPos, yPos, columnWidth, lineHeight);
-                    graphics.DrawString(subItemText, font, Brushes.Black, rectangle);
+                    graphics.DrawString(subItemText, font, Brushes.Black, rectangle, new StringFormat(StringFormatFlags.NoClip));
 
                 }
 
