@@ -83,7 +83,7 @@ namespace PeldeNor.Tests
             Ui.Find<Button>(report, "btnListAll").PerformClick();
 
             var messages = new List<string>();
-            Ui.OnNextWindow(message => { messages.Add((string)message.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(message)); message.Close(); });
+            Ui.OnNextWindow(message => { messages.Add(Ui.MessageText(message)); message.Close(); });
             Ui.Find<ListView>(report, "lvCoinList").Items[1].Selected = true;
 
             Assert.Equal(Color.Red.ToArgb(), ((Bitmap)Ui.Find<PictureBox>(report, "pbImage1").Image).GetPixel(0, 0).ToArgb());

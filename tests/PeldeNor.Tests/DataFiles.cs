@@ -85,6 +85,10 @@ namespace PeldeNor.Tests
             Waiting.Start();
         }
 
+        /// <summary>The text of a message box as Mono's MessageBox form holds it.</summary>
+        public static string MessageText(Form messageBox) =>
+            (string)messageBox.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(messageBox);
+
         /// <summary>Calls a handler of the form by name, as its control's event would.</summary>
         public static void Raise(Form form, string handler, EventArgs e = null) =>
             form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
