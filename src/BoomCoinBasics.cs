@@ -733,11 +733,11 @@ namespace PeldeNor
                         varRCoinGradeG += ".00";
                     }
 
-                    // NumberStyles.Currency accepts the current culture's currency symbol, group
-                    // separators and parenthesised negatives. Under an en-US culture, "$1,250"
+                    // NumberStyles.Currency accepts the en-US currency symbol, group separators
+                    // and parenthesised negatives, whatever the current culture. "$1,250"
                     // becomes "$1,250.00" and then 1250.00. Text that is not a number throws
                     // FormatException and stops the load at this row.
-                    varRCoinGradeGValueNullable = decimal.Parse(varRCoinGradeG, NumberStyles.Currency);
+                    varRCoinGradeGValueNullable = decimal.Parse(varRCoinGradeG, NumberStyles.Currency, CultureInfo.GetCultureInfo("en-US"));
                 }
 
                 // The VG, F, VF, EF, AU, MS and PF blocks repeat the grade G rule. Each grade is
@@ -750,7 +750,7 @@ namespace PeldeNor
                         varRCoinGradeVG += ".00";
                     }
 
-                    varRCoinGradeVGValueNullable = decimal.Parse(varRCoinGradeVG, NumberStyles.Currency);
+                    varRCoinGradeVGValueNullable = decimal.Parse(varRCoinGradeVG, NumberStyles.Currency, CultureInfo.GetCultureInfo("en-US"));
                 }
 
                 decimal? varRCoinGradeFValueNullable = null;
@@ -761,7 +761,7 @@ namespace PeldeNor
                         varRCoinGradeF += ".00";
                     }
 
-                    varRCoinGradeFValueNullable = decimal.Parse(varRCoinGradeF, NumberStyles.Currency);
+                    varRCoinGradeFValueNullable = decimal.Parse(varRCoinGradeF, NumberStyles.Currency, CultureInfo.GetCultureInfo("en-US"));
                 }
 
                 decimal? varRCoinGradeVFValueNullable = null;
@@ -772,7 +772,7 @@ namespace PeldeNor
                         varRCoinGradeVF += ".00";
                     }
 
-                    varRCoinGradeVFValueNullable = decimal.Parse(varRCoinGradeVF, NumberStyles.Currency);
+                    varRCoinGradeVFValueNullable = decimal.Parse(varRCoinGradeVF, NumberStyles.Currency, CultureInfo.GetCultureInfo("en-US"));
                 }
 
                 decimal? varRCoinGradeEFValueNullable = null;
@@ -783,7 +783,7 @@ namespace PeldeNor
                         varRCoinGradeEF += ".00";
                     }
 
-                    varRCoinGradeEFValueNullable = decimal.Parse(varRCoinGradeEF, NumberStyles.Currency);
+                    varRCoinGradeEFValueNullable = decimal.Parse(varRCoinGradeEF, NumberStyles.Currency, CultureInfo.GetCultureInfo("en-US"));
                 }
 
                 decimal? varRCoinGradeAUValueNullable = null;
@@ -794,7 +794,7 @@ namespace PeldeNor
                         varRCoinGradeAU += ".00";
                     }
 
-                    varRCoinGradeAUValueNullable = decimal.Parse(varRCoinGradeAU, NumberStyles.Currency);
+                    varRCoinGradeAUValueNullable = decimal.Parse(varRCoinGradeAU, NumberStyles.Currency, CultureInfo.GetCultureInfo("en-US"));
                 }
 
                 decimal? varRCoinGradeMSValueNullable = null;
@@ -805,7 +805,7 @@ namespace PeldeNor
                         varRCoinGradeMS += ".00";
                     }
 
-                    varRCoinGradeMSValueNullable = decimal.Parse(varRCoinGradeMS, NumberStyles.Currency);
+                    varRCoinGradeMSValueNullable = decimal.Parse(varRCoinGradeMS, NumberStyles.Currency, CultureInfo.GetCultureInfo("en-US"));
                 }
 
                 decimal? varRCoinGradePFValueNullable = null;
@@ -816,7 +816,7 @@ namespace PeldeNor
                         varRCoinGradePF += ".00";
                     }
 
-                    varRCoinGradePFValueNullable = decimal.Parse(varRCoinGradePF, NumberStyles.Currency);
+                    varRCoinGradePFValueNullable = decimal.Parse(varRCoinGradePF, NumberStyles.Currency, CultureInfo.GetCultureInfo("en-US"));
                 }
 
                 // Cell order must match the 13 designer columns: Year, Mint, Circulation (the

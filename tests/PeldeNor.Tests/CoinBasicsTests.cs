@@ -72,6 +72,22 @@ namespace PeldeNor.Tests
         }
 
         [Fact]
+        public void PricesAreReadAsUsDollarsUnderACultureWithADecimalComma()
+        {
+            using var data = new DataFiles();
+            DataFiles.AddImage("BoomerImages", "dime.png", Color.Gray);
+            AddReferenceRow("DimeBarber", "1892", "Philadelphia", "", "dime.png", "125", "$1,250", "12.5");
+            var window = Open();
+
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try { ClickSeries(window, "Dime Barber"); }
+            finally { Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US"); }
+
+            Assert.Equal(new[] { "125,00", "1250,00", "12,5" },
+                Ui.Find<ListView>(window, "lvCoinList").Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(5).Take(3).Select(cell => cell.Text));
+        }
+
+        [Fact]
         public void AnEmptySeriesLeavesTheListNotesAndPictureEmpty()
         {
             using var data = new DataFiles();
