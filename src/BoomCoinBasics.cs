@@ -881,7 +881,8 @@ namespace PeldeNor
             Bitmap CoinImage = coinInfoList.Count > 0 ? new Bitmap(imagesPath + varRCoinImage) : null;
 
             // The picture box uses StretchImage, so the picture fills the 291 x 158 box without
-            // keeping its proportions.
+            // keeping its proportions. The previous picture is released first.
+            pbImage1.Image?.Dispose();
             pbImage1.Image = CoinImage;
         }     // end of populate coin
 

@@ -104,7 +104,7 @@ namespace PeldeNor
         {
 
             Graphics graphics = e.Graphics;
-            Font font = new Font("Arial", 10);
+            using Font font = new Font("Arial", 10);
             // Two extra units separate printed rows.
             int lineHeight = font.Height + 2;
             int yPos = e.MarginBounds.Top;
@@ -169,7 +169,7 @@ namespace PeldeNor
                 itemIndex++;
 
                 // Check if we need more pages
-                if (yPos + lineHeight > e.MarginBounds.Bottom)
+                if (yPos + lineHeight > e.MarginBounds.Bottom && itemIndex < lvCoinList.Items.Count)
                 {
                     e.HasMorePages = true;
                     // Returning with HasMorePages set makes the print system call this handler
@@ -375,7 +375,7 @@ namespace PeldeNor
 
         /// <summary>
         /// Each time a country node is selected, its child type nodes are rebuilt from the database
-        /// and the tree's ImageList is replaced.
+        /// and the tree's ImageList is disposed and replaced.
         /// </summary>
         private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
         {
@@ -441,6 +441,7 @@ namespace PeldeNor
                     selectedNode.Nodes.Add(childNode);
                 }
 
+                treeView1.ImageList?.Dispose();
                 treeView1.ImageList = imageList;
 
             }
@@ -549,8 +550,11 @@ namespace PeldeNor
             PictureBox pictureBox3 = this.pbImage3;
 
             // Clear existing image
+            pictureBox3.Image?.Dispose();
             pictureBox3.Image = null;
+            pictureBox2.Image?.Dispose();
             pictureBox2.Image = null;
+            pictureBox1.Image?.Dispose();
             pictureBox1.Image = null;
 
             // Retrieve data from the database
@@ -722,8 +726,11 @@ namespace PeldeNor
             PictureBox pictureBox3 = this.pbImage3;
 
             // Clear existing image
+            pictureBox3.Image?.Dispose();
             pictureBox3.Image = null;
+            pictureBox2.Image?.Dispose();
             pictureBox2.Image = null;
+            pictureBox1.Image?.Dispose();
             pictureBox1.Image = null;
 
             // Retrieve data from the database
@@ -1235,7 +1242,7 @@ namespace PeldeNor
         {
 
             Graphics graphics = e.Graphics;
-            Font font = new Font("Arial", 10);
+            using Font font = new Font("Arial", 10);
             int lineHeight = font.Height + 2;
             int yPos = e.MarginBounds.Top;
 
@@ -1286,7 +1293,7 @@ namespace PeldeNor
                 itemIndex++;
 
                 // Check if we need more pages
-                if (yPos + lineHeight > e.MarginBounds.Bottom)
+                if (yPos + lineHeight > e.MarginBounds.Bottom && itemIndex < lvTabResults2.Items.Count)
                 {
                     e.HasMorePages = true;
                     return;
@@ -1385,8 +1392,11 @@ namespace PeldeNor
             PictureBox pictureBox3 = this.pbImage3;
 
             // Clear existing image
+            pictureBox3.Image?.Dispose();
             pictureBox3.Image = null;
+            pictureBox2.Image?.Dispose();
             pictureBox2.Image = null;
+            pictureBox1.Image?.Dispose();
             pictureBox1.Image = null;
 
             // Retrieve data from the database
@@ -1546,7 +1556,7 @@ namespace PeldeNor
             // This is the same paging logic again, over lvSearchResults, with itemIndex reset by
             // btnPrintList3_Click.
             Graphics graphics = e.Graphics;
-            Font font = new Font("Arial", 10);
+            using Font font = new Font("Arial", 10);
             int lineHeight = font.Height + 2;
             int yPos = e.MarginBounds.Top;
 
@@ -1597,7 +1607,7 @@ namespace PeldeNor
                 itemIndex++;
 
                 // Check if we need more pages
-                if (yPos + lineHeight > e.MarginBounds.Bottom)
+                if (yPos + lineHeight > e.MarginBounds.Bottom && itemIndex < lvSearchResults.Items.Count)
                 {
                     e.HasMorePages = true;
                     return;
