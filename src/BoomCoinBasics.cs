@@ -881,7 +881,7 @@ namespace PeldeNor
             Bitmap CoinImage = coinInfoList.Count > 0 ? new Bitmap(imagesPath + varRCoinImage) : null;
 
             // The picture box uses StretchImage, so the picture fills the 291 x 158 box without
-            // keeping its proportions. The previous picture is released first.
+            // keeping its proportions. The previous picture is released as the new one is shown.
             pbImage1.Image?.Dispose();
             pbImage1.Image = CoinImage;
         }     // end of populate coin
