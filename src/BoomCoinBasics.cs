@@ -54,11 +54,11 @@ namespace PeldeNor
                 // countries can still appear as nodes, but no image is stored under their key.
                 if (varCountryActive == "Yes")
                 {
-                    string Path = imagesPath + varCountryImageFile;
+                    string flagPath = imagesPath + varCountryImageFile;
                    // The key is the country name, and it must match the ImageKey given to the node
                    // below. Image.FromFile throws if the file is missing or is not an image, which
                    // stops the whole tree load.
-                   imageList1.Images.Add(varCountryNodeText, Image.FromFile(Path));
+                   imageList1.Images.Add(varCountryNodeText, Image.FromFile(flagPath));
                 }
             }
 
@@ -667,8 +667,6 @@ namespace PeldeNor
             String subPath = ("RequiredByMe/BoomerImages/"); // set path for images
             var imagesPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, subPath);
 
-            var fileName = string.Empty;
-
             // Holds each note text already written, so a note repeated on several rows is shown
             // once, at its first row.
             HashSet<string> printDone = new HashSet<string>();
@@ -677,7 +675,7 @@ namespace PeldeNor
             {
                 DbCoinInfoVar myCoins = coinInfoList[i];
 
-                string varRYear = myCoins.varRYear.ToString(); ;
+                string varRYear = myCoins.varRYear.ToString();
                 string varRMint = myCoins.varRMint.ToString();
                 string varRStrikes = myCoins.varRStrikes.ToString();
                 string varRProofs = myCoins.varRProofs.ToString();
@@ -702,9 +700,7 @@ namespace PeldeNor
                 varRCoinGradeMS = myCoins.varRCoinGradeMS.ToString();
                 varRCoinGradePF = myCoins.varRCoinGradePF.ToString();
 
-                fileName = myCoins.varRCoinNotes.ToString();
-
-                coinNotes = fileName;
+                coinNotes = myCoins.varRCoinNotes.ToString();
 
                 // The check is exact and case-sensitive, so notes that differ only by case or
                 // spacing are both shown. An empty note is written once, as a blank line.
@@ -988,7 +984,6 @@ namespace PeldeNor
                 if (selectedCoinType == "Gold Dollar Indian Princess") PopulateCoinInfo("Gold Dollar Indian Princess");
 
                 if (selectedCoinType == "Gold Quarter Eagle Capped Bust Right") PopulateCoinInfo("Gold Quarter Eagle Capped Bust Right");
-                if (selectedCoinType == "Gold Quarter Eagle Capped Head Left") PopulateCoinInfo("Gold Quarter Eagle Capped Head Left");
                 if (selectedCoinType == "Gold Quarter Eagle Capped Head Left") PopulateCoinInfo("Gold Quarter Eagle Capped Head Left");
                 if (selectedCoinType == "Gold Quarter Eagle Classic Head") PopulateCoinInfo("Gold Quarter Eagle Classic Head");
                 if (selectedCoinType == "Gold Quarter Eagle Liberty Head") PopulateCoinInfo("Gold Quarter Eagle Liberty Head");

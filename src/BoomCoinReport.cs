@@ -210,8 +210,6 @@ namespace PeldeNor
 
                 varPriKey = myVariable.varPriKey.ToString();
                 varTitleColName = myVariable.varCoinTitle.ToString();
-                string varTypeColName = myVariable.varCoinType.ToString();
-                string varCountryColName = myVariable.varCoinCountry.ToString();
                 varMintColName = myVariable.varCoinMint.ToString();
                 varDateColName = myVariable.varCoinDate.ToString();
                 varSellColName = myVariable.varCoinSell.ToString();
@@ -545,17 +543,13 @@ namespace PeldeNor
             // The boxes are emptied before loading because LoadImage leaves a box untouched when
             // its file cannot be read. Without this, a missing photo would keep showing the
             // previous coin's image.
-            PictureBox pictureBox1 = this.pbImage1;
-            PictureBox pictureBox2 = this.pbImage2;
-            PictureBox pictureBox3 = this.pbImage3;
-
             // Clear existing image
-            pictureBox3.Image?.Dispose();
-            pictureBox3.Image = null;
-            pictureBox2.Image?.Dispose();
-            pictureBox2.Image = null;
-            pictureBox1.Image?.Dispose();
-            pictureBox1.Image = null;
+            pbImage3.Image?.Dispose();
+            pbImage3.Image = null;
+            pbImage2.Image?.Dispose();
+            pbImage2.Image = null;
+            pbImage1.Image?.Dispose();
+            pbImage1.Image = null;
 
             // Retrieve data from the database
             string selectedCoinIdNum = lvCoinList.SelectedItems[0].SubItems[0].Text;
@@ -563,9 +557,9 @@ namespace PeldeNor
             // makes the [0] index throw.
             DbVar myVariable = MySqLite.ReadCoinDetail(selectedCoinIdNum)[0];
 
-            LoadImage(pictureBox1, myVariable.varFileImage1);
-            LoadImage(pictureBox2, myVariable.varFileImage2);
-            LoadImage(pictureBox3, myVariable.varFileImage3);
+            LoadImage(pbImage1, myVariable.varFileImage1);
+            LoadImage(pbImage2, myVariable.varFileImage2);
+            LoadImage(pbImage3, myVariable.varFileImage3);
 
         }
 
@@ -685,9 +679,8 @@ namespace PeldeNor
             lvTabResults2.Items.Clear();
 
             // Retrieve data from the database
-            string selectedGrade = lvListTotals2.SelectedItems[0].SubItems[0].Text;
-            // selectedGrade here holds the condition label of the chosen row.
-            List<DbVar> conditionSearchList = MySqLite.ReadCoinSearch("CoinCondition", selectedGrade);
+            string selectedCondition = lvListTotals2.SelectedItems[0].SubItems[0].Text;
+            List<DbVar> conditionSearchList = MySqLite.ReadCoinSearch("CoinCondition", selectedCondition);
 
             //Iterate through the filtered selection
             for (int i = 0; i < conditionSearchList.Count; i++)
@@ -721,25 +714,21 @@ namespace PeldeNor
                 return;
             }
 
-            PictureBox pictureBox1 = this.pbImage1;
-            PictureBox pictureBox2 = this.pbImage2;
-            PictureBox pictureBox3 = this.pbImage3;
-
             // Clear existing image
-            pictureBox3.Image?.Dispose();
-            pictureBox3.Image = null;
-            pictureBox2.Image?.Dispose();
-            pictureBox2.Image = null;
-            pictureBox1.Image?.Dispose();
-            pictureBox1.Image = null;
+            pbImage3.Image?.Dispose();
+            pbImage3.Image = null;
+            pbImage2.Image?.Dispose();
+            pbImage2.Image = null;
+            pbImage1.Image?.Dispose();
+            pbImage1.Image = null;
 
             // Retrieve data from the database
             string selectedCoinIdNum = lvTabResults2.SelectedItems[0].SubItems[0].Text;
             DbVar myVariable = MySqLite.ReadCoinDetail(selectedCoinIdNum)[0];
 
-            LoadImage(pictureBox1, myVariable.varFileImage1);
-            LoadImage(pictureBox2, myVariable.varFileImage2);
-            LoadImage(pictureBox3, myVariable.varFileImage3);
+            LoadImage(pbImage1, myVariable.varFileImage1);
+            LoadImage(pbImage2, myVariable.varFileImage2);
+            LoadImage(pbImage3, myVariable.varFileImage3);
 
         }
 
@@ -750,7 +739,6 @@ namespace PeldeNor
             //simple counters for total
             int totalCoins = 0;
             decimal totalPrice = 0;
-            decimal workingPrice = 0;
 
             //counters for specific grades
             int jdNA = 0;
@@ -794,9 +782,6 @@ namespace PeldeNor
             //Get the database data
             List<DbVar> workingTable = MySqLite.ReadBoomersCoinDb();
 
-            string imagesFolderPath = @"RequiredByMe/BoomerImages/";
-            string fullImagesFolderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, imagesFolderPath);
-
             //Iterate through the database records
             for (int i = 0; i < workingTable.Count; i++)
             {
@@ -819,8 +804,7 @@ namespace PeldeNor
                 // still counts in totalCoins below.
                 if (decimal.TryParse(varCleanCoinSell, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.GetCultureInfo("en-US"), out varCleanCoinSellDecimal))
                 {
-                    workingPrice = varCleanCoinSellDecimal;
-                    totalPrice += workingPrice;
+                    totalPrice += varCleanCoinSellDecimal;
                 }
 
                 //Increment the total coins to get a total count
@@ -1387,17 +1371,13 @@ namespace PeldeNor
             // notes showing.
             tbCoinNotes.Text = "";
 
-            PictureBox pictureBox1 = this.pbImage1;
-            PictureBox pictureBox2 = this.pbImage2;
-            PictureBox pictureBox3 = this.pbImage3;
-
             // Clear existing image
-            pictureBox3.Image?.Dispose();
-            pictureBox3.Image = null;
-            pictureBox2.Image?.Dispose();
-            pictureBox2.Image = null;
-            pictureBox1.Image?.Dispose();
-            pictureBox1.Image = null;
+            pbImage3.Image?.Dispose();
+            pbImage3.Image = null;
+            pbImage2.Image?.Dispose();
+            pbImage2.Image = null;
+            pbImage1.Image?.Dispose();
+            pbImage1.Image = null;
 
             // Retrieve data from the database
             string selectedCoinIdNum = lvSearchResults.SelectedItems[0].SubItems[0].Text;
@@ -1405,9 +1385,9 @@ namespace PeldeNor
             // first column.
             DbVar myVariable = MySqLite.ReadCoinDetail(selectedCoinIdNum)[0];
 
-            LoadImage(pictureBox1, myVariable.varFileImage1);
-            LoadImage(pictureBox2, myVariable.varFileImage2);
-            LoadImage(pictureBox3, myVariable.varFileImage3);
+            LoadImage(pbImage1, myVariable.varFileImage1);
+            LoadImage(pbImage2, myVariable.varFileImage2);
+            LoadImage(pbImage3, myVariable.varFileImage3);
 
             // Assigning null to Text leaves the box empty.
             tbCoinNotes.Text = myVariable.varCoinNotes;

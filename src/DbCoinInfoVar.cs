@@ -218,11 +218,7 @@ namespace PeldeNor
             private string cntryCode;
             private string cntryImageFile;
             private string cntryActive;
-            /// <summary>
-            /// The backing field is spelled datedAdded while the property is varDateAdded; rename
-            /// both together.
-            /// </summary>
-            private string datedAdded;
+            private string dateAdded;
 
             public int varPriKey
             {
@@ -376,8 +372,8 @@ namespace PeldeNor
 
 
             public string varDateAdded {
-                get { return datedAdded; }
-                set { datedAdded = value; }
+                get { return dateAdded; }
+                set { dateAdded = value; }
             }
 
             /// <summary>

@@ -222,8 +222,6 @@ namespace PeldeNor
                 // Create a new command object
                 using (var command = new SqliteCommand(varQueryString, connection))
                 {
-                    // Create a new command object
-                    command.CommandText = "DELETE FROM Catalog WHERE PriKey=@passCoinId";
                     // A null id is sent as DBNull, and "PriKey = NULL" is never true, so nothing
                     // is deleted.
                     command.Parameters.AddWithValue("@passCoinId", (object)passCoinId ?? DBNull.Value);
@@ -439,12 +437,12 @@ namespace PeldeNor
 
             string relativePath = Path.Combine("RequiredByMe/DBs", "BoomersCoinDb.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
-            string varQueryString = "Data Source=" + databasePath;
+            string connectionString = "Data Source=" + databasePath;
 
             // Create a new connection object
             string varUpdateInfo = "update Catalog set Country=@pCountry, CoinType=@pCoinType, CoinVariation=@pCoinVariation, CoinCondition=@pCoinCondition, CoinDate=@pCoinDate, CoinMint=@pCoinMint, CoinNotes=@pCoinNotes, CoinCost=@pCoinCost, CoinSell=@pCoinSell, CoinGrade=@pCoinGrade, CoinTitle=@pCoinTitle, FileImage1=@pFileImage1, FileImage2=@pFileImage2, FileImage3=@pFileImage3, FileImage4=@pFileImage4, FileImage5=@pFileImage5, FileImage6=@pFileImage6, DateAdded=@pDateAdded where PriKey=@pPriKey";
 
-            using (var connection = new SqliteConnection(varQueryString))
+            using (var connection = new SqliteConnection(connectionString))
             {
                 // Open the connection
                 connection.Open();
@@ -544,7 +542,7 @@ namespace PeldeNor
 
 
 
-        public static List<DbVar> ReadCoinSearch(string SearchType, string passCoinId)
+        public static List<DbVar> ReadCoinSearch(string SearchType, string passSearchFor)
         {
             string relativePath = Path.Combine("RequiredByMe/DBs", "BoomersCoinDb.db");
             string databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
@@ -600,7 +598,7 @@ namespace PeldeNor
                 {
                     // The parameter name is the same variable that was spliced into queryString,
                     // so the two cannot drift apart.
-                    command.Parameters.AddWithValue(parameterName, passCoinId);
+                    command.Parameters.AddWithValue(parameterName, passSearchFor);
                     using (SqliteDataReader reader = command.ExecuteReader())
                     {
                         var dataList = new List<DbVar>();
