@@ -312,7 +312,7 @@ namespace PeldeNor
             foreach (DbVar myVariable in MySqLite.ReadCountryAllInfo())
             {
 
-                string varNameAbrev = myVariable.varCntryName;
+                string varCountryName = myVariable.varCntryName;
                 string varImageFilename = myVariable.varCntryImageFile;
 
                 // Only the exact text "Yes" marks a country as active. An inactive country gets no
@@ -322,7 +322,7 @@ namespace PeldeNor
                     string fullImagePath = fullImagesFolderPath + varImageFilename;
                     // Image keys are country names, and the nodes below use the country text as
                     // their ImageKey. A node finds its flag only when the two names are equal.
-                    imageList.Images.Add(varNameAbrev, System.Drawing.Image.FromFile(fullImagePath));
+                    imageList.Images.Add(varCountryName, System.Drawing.Image.FromFile(fullImagePath));
                 }
             }
 
@@ -394,13 +394,13 @@ namespace PeldeNor
                 // Load the flag images of the active countries
                 foreach (DbVar myVariable in MySqLite.ReadCountryAllInfo())
                 {
-                    string varNameAbrev = myVariable.varCntryName;
+                    string varCountryName = myVariable.varCntryName;
                     string varImageFilename = myVariable.varCntryImageFile;
 
                     if (myVariable.varCntryActive == "Yes")
                     {
                         string fullImagePath = fullImagesFolderPath + varImageFilename;
-                        imageList.Images.Add(varNameAbrev, System.Drawing.Image.FromFile(fullImagePath));
+                        imageList.Images.Add(varCountryName, System.Drawing.Image.FromFile(fullImagePath));
                     }
                 }
 
@@ -477,13 +477,13 @@ namespace PeldeNor
                 foreach (DbVar myVariable in MySqLite.ReadCountryAllInfo())
                 {
 
-                    string varNameAbrev = myVariable.varCntryName;
+                    string varCountryName = myVariable.varCntryName;
                     string varImageFilename = myVariable.varCntryImageFile;
 
                     if (myVariable.varCntryActive == "Yes")
                     {
                         string fullImagePath = fullImagesFolderPath + varImageFilename;
-                        imageList.Images.Add(varNameAbrev, System.Drawing.Image.FromFile(fullImagePath));
+                        imageList.Images.Add(varCountryName, System.Drawing.Image.FromFile(fullImagePath));
                     }
                 }
 

@@ -15,8 +15,8 @@ namespace PeldeNor
             // The path is resolved against BaseDirectory, not the working directory. The database
             // is found beside the executable even when the app is started from a shortcut or
             // another folder. The '/' in the folder name is a separator on Windows and Linux.
-            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             // No Mode is set, so Microsoft.Data.Sqlite opens with ReadWriteCreate. If CoinInfo.db
             // is missing, Open creates an empty file in its place and the SELECT then fails with a
             // SqliteException for "no such table" rather than a file-not-found error. If the DBs
@@ -96,8 +96,8 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentFlowingHairChainReverseList()
         {
-            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={_FullPath}";
 
             string query = "SELECT * FROM LcFlowingHairChainReverse";
@@ -146,8 +146,8 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentFlowingHairWreathReverseList()
         {
-            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={_FullPath}";
 
             string query = "SELECT * FROM LcFlowingHairWreathReverse";
@@ -195,8 +195,8 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentLibertyCapList()
         {
-            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={_FullPath}";
 
             string query = "SELECT * FROM LargeCentLibertyCap";
@@ -244,8 +244,8 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentDrapedBustList()
         {
-            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={_FullPath}";
 
             string query = "SELECT * FROM LargeCentDrapedBust";
@@ -293,8 +293,8 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentClassicHeadList()
         {
-            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={_FullPath}";
 
             string query = "SELECT * FROM LargeCentClassicHead";
@@ -342,8 +342,8 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentLibertyHeadList()
         {
-            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={_FullPath}";
 
             string query = "SELECT * FROM LargeCentLibertyHead";
@@ -392,8 +392,8 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> LargeCentBraidedHairList()
         {
-            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={_FullPath}";
 
             string query = "SELECT * FROM LargeCentBraidedHair";
@@ -442,8 +442,8 @@ namespace PeldeNor
         /// </summary>
         public static List<DbCoinInfoVar> SmallCentFlyingEagleList()
         {
-            string folderName = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folderName);
+            string relativePath = Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string _FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, relativePath);
             string connectionString = $"Data Source={_FullPath}";
 
             string query = "SELECT * FROM SmallCentFlyingEagle";

@@ -14,12 +14,12 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarDrapedBustList()
         {
             //READ CoinInfo.db
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string varDbRelativePath = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             // The path is anchored to the application's base directory, not the current working
             // directory, so the database is found even when the program is started from a shortcut
             // or another folder. The "RequiredByMe/DBs" part uses '/', which Windows and
             // Linux both take.
-            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
+            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDbRelativePath);
             // In Microsoft.Data.Sqlite's default mode, opening a path where no file exists creates
             // an empty database instead of failing. A missing CoinInfo.db therefore shows up only
             // when the query runs, as a missing-table error.
@@ -27,14 +27,14 @@ namespace PeldeNor
             // There is no ORDER BY, so rows come back in whatever order SQLite returns them;
             // callers that need the years in sequence must sort the list themselves. The table
             // name is a constant, so no user input reaches the SQL text.
-            string varCoinRow = "SELECT * FROM HalfDollarDrapedBust";
+            string varSelectQuery = "SELECT * FROM HalfDollarDrapedBust";
             // Each call opens a fresh connection and caches nothing, so every call re-reads the
             // file.
             using (SqliteConnection varKFConn = new SqliteConnection(varConnectionString))
             {
                 // A failure to open or query is not caught here; it propagates to the caller.
                 varKFConn.Open();
-                using (SqliteCommand varSqliteCommand = new SqliteCommand(varCoinRow, varKFConn))
+                using (SqliteCommand varSqliteCommand = new SqliteCommand(varSelectQuery, varKFConn))
                 {
                     // When the return leaves the using blocks, the reader, command and connection
                     // are disposed in reverse order of creation.
@@ -94,18 +94,18 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarCappedBustList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string varDbRelativePath = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
             // This path is rebuilt the same way in every reader in this file. Moving or renaming
             // the database means changing each copy.
-            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
+            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDbRelativePath);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // Reads the same twenty columns as HalfDollarDrapedBustList, so the
             // HalfDollarCappedBust table needs every one of them, with the same spelling.
-            string varCoinRow = "SELECT * FROM HalfDollarCappedBust";
+            string varSelectQuery = "SELECT * FROM HalfDollarCappedBust";
             using (SqliteConnection varKFConn = new SqliteConnection(varConnectionString))
             {
                 varKFConn.Open();
-                using (SqliteCommand varSqliteCommand = new SqliteCommand(varCoinRow, varKFConn))
+                using (SqliteCommand varSqliteCommand = new SqliteCommand(varSelectQuery, varKFConn))
                 {
                     // As in the other readers, no data is returned until every row has been read.
                     using (SqliteDataReader varSqlReader = varSqliteCommand.ExecuteReader())
@@ -145,16 +145,16 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarSeatedLibertyList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
+            string varDbRelativePath = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDbRelativePath);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // HalfDollarSeatedLiberty must carry the full column set, including GradePF; a missing
             // column throws partway through the first row.
-            string varCoinRow = "SELECT * FROM HalfDollarSeatedLiberty";
+            string varSelectQuery = "SELECT * FROM HalfDollarSeatedLiberty";
             using (SqliteConnection varKFConn = new SqliteConnection(varConnectionString))
             {
                 varKFConn.Open();
-                using (SqliteCommand varSqliteCommand = new SqliteCommand(varCoinRow, varKFConn))
+                using (SqliteCommand varSqliteCommand = new SqliteCommand(varSelectQuery, varKFConn))
                 {
                     using (SqliteDataReader varSqlReader = varSqliteCommand.ExecuteReader())
                     {
@@ -194,16 +194,16 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarBarberList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
+            string varDbRelativePath = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDbRelativePath);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // HalfDollarBarber is read in full on every call; no WHERE clause narrows it by year
             // or mint.
-            string varCoinRow = "SELECT * FROM HalfDollarBarber";
+            string varSelectQuery = "SELECT * FROM HalfDollarBarber";
             using (SqliteConnection varKFConn = new SqliteConnection(varConnectionString))
             {
                 varKFConn.Open();
-                using (SqliteCommand varSqliteCommand = new SqliteCommand(varCoinRow, varKFConn))
+                using (SqliteCommand varSqliteCommand = new SqliteCommand(varSelectQuery, varKFConn))
                 {
                     using (SqliteDataReader varSqlReader = varSqliteCommand.ExecuteReader())
                     {
@@ -244,16 +244,16 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarWalkingLibertyList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
+            string varDbRelativePath = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDbRelativePath);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // HalfDollarWalkingLiberty uses the same twenty-column layout as the other half-dollar
             // tables.
-            string varCoinRow = "SELECT * FROM HalfDollarWalkingLiberty";
+            string varSelectQuery = "SELECT * FROM HalfDollarWalkingLiberty";
             using (SqliteConnection varKFConn = new SqliteConnection(varConnectionString))
             {
                 varKFConn.Open();
-                using (SqliteCommand varSqliteCommand = new SqliteCommand(varCoinRow, varKFConn))
+                using (SqliteCommand varSqliteCommand = new SqliteCommand(varSelectQuery, varKFConn))
                 {
                     using (SqliteDataReader varSqlReader = varSqliteCommand.ExecuteReader())
                     {
@@ -292,16 +292,16 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarFranklinList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
+            string varDbRelativePath = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDbRelativePath);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // HalfDollarFranklin is read with the same unordered SELECT, so row order is not
             // guaranteed.
-            string varCoinRow = "SELECT * FROM HalfDollarFranklin";
+            string varSelectQuery = "SELECT * FROM HalfDollarFranklin";
             using (SqliteConnection varKFConn = new SqliteConnection(varConnectionString))
             {
                 varKFConn.Open();
-                using (SqliteCommand varSqliteCommand = new SqliteCommand(varCoinRow, varKFConn))
+                using (SqliteCommand varSqliteCommand = new SqliteCommand(varSelectQuery, varKFConn))
                 {
                     using (SqliteDataReader varSqlReader = varSqliteCommand.ExecuteReader())
                     {
@@ -340,16 +340,16 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDollarKennedyList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
+            string varDbRelativePath = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDbRelativePath);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // HalfDollarKennedy must carry every column read below; Proofs and GradePF are
             // required even when they hold no value.
-            string varCoinRow = "SELECT * FROM HalfDollarKennedy";
+            string varSelectQuery = "SELECT * FROM HalfDollarKennedy";
             using (SqliteConnection varKFConn = new SqliteConnection(varConnectionString))
             {
                 varKFConn.Open();
-                using (SqliteCommand varSqliteCommand = new SqliteCommand(varCoinRow, varKFConn))
+                using (SqliteCommand varSqliteCommand = new SqliteCommand(varSelectQuery, varKFConn))
                 {
                     using (SqliteDataReader varSqlReader = varSqliteCommand.ExecuteReader())
                     {
@@ -390,16 +390,16 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> DollarFlowingHairList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
+            string varDbRelativePath = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDbRelativePath);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // The dollar tables share the half-dollar column layout, so records from both sections
             // fit the same DbCoinInfoVar shape.
-            string varCoinRow = "SELECT * FROM DollarFlowingHair";
+            string varSelectQuery = "SELECT * FROM DollarFlowingHair";
             using (SqliteConnection varKFConn = new SqliteConnection(varConnectionString))
             {
                 varKFConn.Open();
-                using (SqliteCommand varSqliteCommand = new SqliteCommand(varCoinRow, varKFConn))
+                using (SqliteCommand varSqliteCommand = new SqliteCommand(varSelectQuery, varKFConn))
                 {
                     using (SqliteDataReader varSqlReader = varSqliteCommand.ExecuteReader())
                     {
@@ -438,16 +438,16 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> DollarDrapedBustList()
         {
             //READ CoinInfo.db	
-            string varDataFolder = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
-            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDataFolder);
+            string varDbRelativePath = System.IO.Path.Combine("RequiredByMe/DBs", "CoinInfo.db");
+            string varKFDBPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, varDbRelativePath);
             string varConnectionString = $"Data Source={varKFDBPath}";
             // DollarDrapedBust is a separate table from HalfDollarDrapedBust, even though both
             // series share the design name.
-            string varCoinRow = "SELECT * FROM DollarDrapedBust";
+            string varSelectQuery = "SELECT * FROM DollarDrapedBust";
             using (SqliteConnection varKFConn = new SqliteConnection(varConnectionString))
             {
                 varKFConn.Open();
-                using (SqliteCommand varSqliteCommand = new SqliteCommand(varCoinRow, varKFConn))
+                using (SqliteCommand varSqliteCommand = new SqliteCommand(varSelectQuery, varKFConn))
                 {
                     using (SqliteDataReader varSqlReader = varSqliteCommand.ExecuteReader())
                     {

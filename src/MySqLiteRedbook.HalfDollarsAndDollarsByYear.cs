@@ -99,8 +99,7 @@ namespace PeldeNor
                             // A record is added only after all its fields are set, so the list
                             // never holds a half-filled entry. If any column read throws, the
                             // exception leaves the method and the caller gets no list at all.
-                            ctCoin.Add(coRead)
-;
+                            ctCoin.Add(coRead);
                         }
                         // The list contains only strings, so it stays usable after the usings
                         // dispose the reader, command and connection on return. It is empty, never
@@ -163,8 +162,7 @@ namespace PeldeNor
                             coRead.varRCoinGradeAU = Reader["GradeAU"].ToString();
                             coRead.varRCoinGradeMS = Reader["GradeMS"].ToString();
                             coRead.varRCoinGradePF = Reader["GradePF"].ToString();
-                            ctCoin.Add(coRead)
-;
+                            ctCoin.Add(coRead);
                         }
                         return ctCoin;
                     }
@@ -221,8 +219,7 @@ namespace PeldeNor
                             coRead.varRCoinGradeAU = Reader["GradeAU"].ToString();
                             coRead.varRCoinGradeMS = Reader["GradeMS"].ToString();
                             coRead.varRCoinGradePF = Reader["GradePF"].ToString();
-                            ctCoin.Add(coRead)
-;
+                            ctCoin.Add(coRead);
                         }
                         return ctCoin;
                     }
@@ -281,8 +278,7 @@ namespace PeldeNor
                             coRead.varRCoinGradeAU = Reader["GradeAU"].ToString();
                             coRead.varRCoinGradeMS = Reader["GradeMS"].ToString();
                             coRead.varRCoinGradePF = Reader["GradePF"].ToString();
-                            ctCoin.Add(coRead)
-;
+                            ctCoin.Add(coRead);
                         }
                         return ctCoin;
                     }
@@ -340,8 +336,7 @@ namespace PeldeNor
                             coRead.varRCoinGradeAU = Reader["GradeAU"].ToString();
                             coRead.varRCoinGradeMS = Reader["GradeMS"].ToString();
                             coRead.varRCoinGradePF = Reader["GradePF"].ToString();
-                            ctCoin.Add(coRead)
-;
+                            ctCoin.Add(coRead);
                         }
                         return ctCoin;
                     }
@@ -400,8 +395,7 @@ namespace PeldeNor
                             coRead.varRCoinGradeAU = Reader["GradeAU"].ToString();
                             coRead.varRCoinGradeMS = Reader["GradeMS"].ToString();
                             coRead.varRCoinGradePF = Reader["GradePF"].ToString();
-                            ctCoin.Add(coRead)
-;
+                            ctCoin.Add(coRead);
                         }
                         return ctCoin;
                     }
@@ -459,8 +453,7 @@ namespace PeldeNor
                             coRead.varRCoinGradeAU = Reader["GradeAU"].ToString();
                             coRead.varRCoinGradeMS = Reader["GradeMS"].ToString();
                             coRead.varRCoinGradePF = Reader["GradePF"].ToString();
-                            ctCoin.Add(coRead)
-;
+                            ctCoin.Add(coRead);
                         }
                         return ctCoin;
                     }
@@ -518,8 +511,7 @@ namespace PeldeNor
                             coRead.varRCoinGradeAU = Reader["GradeAU"].ToString();
                             coRead.varRCoinGradeMS = Reader["GradeMS"].ToString();
                             coRead.varRCoinGradePF = Reader["GradePF"].ToString();
-                            ctCoin.Add(coRead)
-;
+                            ctCoin.Add(coRead);
                         }
                         return ctCoin;
                     }
@@ -578,8 +570,7 @@ namespace PeldeNor
                             coRead.varRCoinGradeAU = Reader["GradeAU"].ToString();
                             coRead.varRCoinGradeMS = Reader["GradeMS"].ToString();
                             coRead.varRCoinGradePF = Reader["GradePF"].ToString();
-                            ctCoin.Add(coRead)
-;
+                            ctCoin.Add(coRead);
                         }
                         return ctCoin;
                     }

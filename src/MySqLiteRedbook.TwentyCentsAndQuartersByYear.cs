@@ -27,9 +27,9 @@ namespace PeldeNor
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
-            string joinFolders = Path.Combine(subFolder, DBName);
-            // combine the application folder with joinFolders
-            string folderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, joinFolders);
+            string dbRelativePath = Path.Combine(subFolder, DBName);
+            // combine the application folder with dbRelativePath
+            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             // A table name cannot be passed as a parameter, so each method hard-codes its own.
             // Year and mint travel only as parameters, so their text never becomes part of the
             // SQL.
@@ -40,7 +40,7 @@ namespace PeldeNor
             // The empty file then stays in place, so every later run fails the same way. The path
             // is built from AppDomain.CurrentDomain.BaseDirectory, so it does not depend on the
             // process working directory.
-            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + folderPath))
+            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + dbPath))
             {
                 // Every call opens its own connection and closes it on leaving the using block, so
                 // calls do not share a connection.
@@ -121,11 +121,11 @@ namespace PeldeNor
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
-            string joinFolders = Path.Combine(subFolder, DBName);
-            // combine the application folder with joinFolders
-            string folderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, joinFolders);
+            string dbRelativePath = Path.Combine(subFolder, DBName);
+            // combine the application folder with dbRelativePath
+            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             string sqlQuery = "SELECT * FROM QuarterDrapedBust WHERE Year= @year AND Mint=@mint";
-            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + folderPath))
+            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + dbPath))
             {
                 mscn.Open();
                 using (SqliteCommand mycomd = new SqliteCommand(sqlQuery, mscn))
@@ -174,11 +174,11 @@ namespace PeldeNor
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
-            string joinFolders = Path.Combine(subFolder, DBName);
-            // combine the application folder with joinFolders
-            string folderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, joinFolders);
+            string dbRelativePath = Path.Combine(subFolder, DBName);
+            // combine the application folder with dbRelativePath
+            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             string sqlQuery = "SELECT * FROM QuarterCappedBust WHERE Year= @year AND Mint=@mint";
-            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + folderPath))
+            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + dbPath))
             {
                 mscn.Open();
                 using (SqliteCommand mycomd = new SqliteCommand(sqlQuery, mscn))
@@ -227,11 +227,11 @@ namespace PeldeNor
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
-            string joinFolders = Path.Combine(subFolder, DBName);
-            // combine the application folder with joinFolders
-            string folderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, joinFolders);
+            string dbRelativePath = Path.Combine(subFolder, DBName);
+            // combine the application folder with dbRelativePath
+            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             string sqlQuery = "SELECT * FROM QuarterSeatedLiberty WHERE Year= @year AND Mint=@mint";
-            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + folderPath))
+            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + dbPath))
             {
                 mscn.Open();
                 using (SqliteCommand mycomd = new SqliteCommand(sqlQuery, mscn))
@@ -280,11 +280,11 @@ namespace PeldeNor
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
-            string joinFolders = Path.Combine(subFolder, DBName);
-            // combine the application folder with joinFolders
-            string folderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, joinFolders);
+            string dbRelativePath = Path.Combine(subFolder, DBName);
+            // combine the application folder with dbRelativePath
+            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             string sqlQuery = "SELECT * FROM QuarterBarber WHERE Year= @year AND Mint=@mint";
-            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + folderPath))
+            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + dbPath))
             {
                 mscn.Open();
                 using (SqliteCommand mycomd = new SqliteCommand(sqlQuery, mscn))
@@ -333,11 +333,11 @@ namespace PeldeNor
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
-            string joinFolders = Path.Combine(subFolder, DBName);
-            // combine the application folder with joinFolders
-            string folderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, joinFolders);
+            string dbRelativePath = Path.Combine(subFolder, DBName);
+            // combine the application folder with dbRelativePath
+            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             string sqlQuery = "SELECT * FROM QuarterStandingLiberty WHERE Year= @year AND Mint=@mint";
-            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + folderPath))
+            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + dbPath))
             {
                 mscn.Open();
                 using (SqliteCommand mycomd = new SqliteCommand(sqlQuery, mscn))
@@ -386,11 +386,11 @@ namespace PeldeNor
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
-            string joinFolders = Path.Combine(subFolder, DBName);
-            // combine the application folder with joinFolders
-            string folderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, joinFolders);
+            string dbRelativePath = Path.Combine(subFolder, DBName);
+            // combine the application folder with dbRelativePath
+            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             string sqlQuery = "SELECT * FROM QuarterWashington WHERE Year= @year AND Mint=@mint";
-            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + folderPath))
+            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + dbPath))
             {
                 mscn.Open();
                 using (SqliteCommand mycomd = new SqliteCommand(sqlQuery, mscn))
@@ -439,13 +439,13 @@ namespace PeldeNor
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
-            string joinFolders = Path.Combine(subFolder, DBName);
-            // combine the application folder with joinFolders
-            string folderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, joinFolders);
+            string dbRelativePath = Path.Combine(subFolder, DBName);
+            // combine the application folder with dbRelativePath
+            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             // The table is named QuarterState, singular, unlike this method. Renaming either one
             // means changing this string.
             string sqlQuery = "SELECT * FROM QuarterState WHERE Year= @year AND Mint=@mint";
-            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + folderPath))
+            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + dbPath))
             {
                 mscn.Open();
                 using (SqliteCommand mycomd = new SqliteCommand(sqlQuery, mscn))
@@ -494,11 +494,11 @@ namespace PeldeNor
             // database name
             string DBName = "CoinInfo.db";
             // combine paths
-            string joinFolders = Path.Combine(subFolder, DBName);
-            // combine the application folder with joinFolders
-            string folderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, joinFolders);
+            string dbRelativePath = Path.Combine(subFolder, DBName);
+            // combine the application folder with dbRelativePath
+            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dbRelativePath);
             string sqlQuery = "SELECT * FROM QuarterTerritories WHERE Year= @year AND Mint=@mint";
-            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + folderPath))
+            using (SqliteConnection mscn = new SqliteConnection("Data Source=" + dbPath))
             {
                 mscn.Open();
                 using (SqliteCommand mycomd = new SqliteCommand(sqlQuery, mscn))

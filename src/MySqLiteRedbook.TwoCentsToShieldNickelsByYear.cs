@@ -27,10 +27,7 @@ namespace PeldeNor
             // is missing, Microsoft.Data.Sqlite's default open mode creates an empty database at
             // this path. The query then fails with a SqliteException for the missing table, not a
             // file-not-found error.
-            string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
-
-            // Get the path to the SQLite database file
-            string dbPath = myDocumentsPath;
+            string dbPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Create a new SqliteConnection object
             using (var connection = new SqliteConnection($"Data Source={dbPath}"))
@@ -122,10 +119,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> ThreeCentPieceSilver(string passCoinYear, string passCoinMint)
         {
             string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
-            string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
-
-            // Get the path to the SQLite database file
-            string dbPath = myDocumentsPath;
+            string dbPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Create a new SqliteConnection object
             using (var connection = new SqliteConnection($"Data Source={dbPath}"))
@@ -188,10 +182,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> ThreeCentPieceNickel(string passCoinYear, string passCoinMint)
         {
             string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
-            string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
-
-            // Get the path to the SQLite database file
-            string dbPath = myDocumentsPath;
+            string dbPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Create a new SqliteConnection object
             using (var connection = new SqliteConnection($"Data Source={dbPath}"))
@@ -250,10 +241,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDisme(string passCoinYear, string passCoinMint)
         {
             string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
-            string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
-
-            // Get the path to the SQLite database file
-            string dbPath = myDocumentsPath;
+            string dbPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Create a new SqliteConnection object
             using (var connection = new SqliteConnection($"Data Source={dbPath}"))
@@ -313,10 +301,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDimeFlowingHair(string passCoinYear, string passCoinMint)
         {
             string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
-            string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
-
-            // Get the path to the SQLite database file
-            string dbPath = myDocumentsPath;
+            string dbPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Create a new SqliteConnection object
             using (var connection = new SqliteConnection($"Data Source={dbPath}"))
@@ -375,10 +360,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDimeDrapedBust(string passCoinYear, string passCoinMint)
         {
             string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
-            string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
-
-            // Get the path to the SQLite database file
-            string dbPath = myDocumentsPath;
+            string dbPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Create a new SqliteConnection object
             using (var connection = new SqliteConnection($"Data Source={dbPath}"))
@@ -438,10 +420,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDimeCappedBust(string passCoinYear, string passCoinMint)
         {
             string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
-            string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
-
-            // Get the path to the SQLite database file
-            string dbPath = myDocumentsPath;
+            string dbPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Create a new SqliteConnection object
             using (var connection = new SqliteConnection($"Data Source={dbPath}"))
@@ -500,10 +479,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> HalfDimeSeatedLiberty(string passCoinYear, string passCoinMint)
         {
             string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
-            string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
-
-            // Get the path to the SQLite database file
-            string dbPath = myDocumentsPath;
+            string dbPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Create a new SqliteConnection object
             using (var connection = new SqliteConnection($"Data Source={dbPath}"))
@@ -564,10 +540,7 @@ namespace PeldeNor
         public static List<DbCoinInfoVar> NickleShield(string passCoinYear, string passCoinMint)
         {
             string CoinDbName = "RequiredByMe/DBs/" + "CoinInfo.db";
-            string myDocumentsPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
-
-            // Get the path to the SQLite database file
-            string dbPath = myDocumentsPath;
+            string dbPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CoinDbName);
 
             // Create a new SqliteConnection object
             using (var connection = new SqliteConnection($"Data Source={dbPath}"))

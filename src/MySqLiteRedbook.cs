@@ -16,11 +16,11 @@ namespace PeldeNor
 			// The database is resolved against the application's base directory rather than the
 			// current working directory. This lets lookups keep working when the program is
 			// started from a shortcut or another folder.
-			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
+			string rDbAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 
 			// Create the connection string
-			var connectionString = "Data Source=" + rBdAbsolutePath;
+			var connectionString = "Data Source=" + rDbAbsolutePath;
 
 			return new List<DbCoinInfoVar>();
 		}
@@ -35,10 +35,10 @@ namespace PeldeNor
 		{
 			// Get the path to the database file
 			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
-			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
+			string rDbAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
-			var rConnectionString = "Data Source=" + rBdAbsolutePath;
+			var rConnectionString = "Data Source=" + rDbAbsolutePath;
 
 			// Build the query
 			string rQuery = "SELECT * FROM HalfCentLibertyCapHeadLeft WHERE Year= @year AND Mint=@mint";
@@ -115,10 +115,10 @@ namespace PeldeNor
 		{
 			// Get the path to the database file
 			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
-			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
+			string rDbAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
-			var rConnectionString = "Data Source=" + rBdAbsolutePath;
+			var rConnectionString = "Data Source=" + rDbAbsolutePath;
 
 			// Build the query
 			string rQuery = "SELECT * FROM HalfCentLibertyCapHeadRight WHERE Year= @year AND Mint=@mint";
@@ -180,10 +180,10 @@ namespace PeldeNor
 		{
 			// Get the path to the database file
 			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
-			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
+			string rDbAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
-			var rConnectionString = "Data Source=" + rBdAbsolutePath;
+			var rConnectionString = "Data Source=" + rDbAbsolutePath;
 
 			// Build the query
 			string rQuery = "SELECT * FROM HalfCentDrapedBust WHERE Year= @year AND Mint=@mint";
@@ -245,10 +245,10 @@ namespace PeldeNor
 		{
 			// Get the path to the database file
 			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
-			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
+			string rDbAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
-			var rConnectionString = "Data Source=" + rBdAbsolutePath;
+			var rConnectionString = "Data Source=" + rDbAbsolutePath;
 
 			// Build the query
 			string rQuery = "SELECT * FROM HalfCentClassicHead WHERE Year= @year AND Mint=@mint";
@@ -309,10 +309,10 @@ namespace PeldeNor
 		{
 			// Get the path to the database file
 			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
-			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
+			string rDbAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
-			var rConnectionString = "Data Source=" + rBdAbsolutePath;
+			var rConnectionString = "Data Source=" + rDbAbsolutePath;
 
 			// Build the query
 			string rQuery = "SELECT * FROM HalfCentBraidedHair WHERE Year= @year AND Mint=@mint";
@@ -375,10 +375,10 @@ namespace PeldeNor
 		{
 			// Get the path to the database file
 			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
-			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
+			string rDbAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
-			var rConnectionString = "Data Source=" + rBdAbsolutePath;
+			var rConnectionString = "Data Source=" + rDbAbsolutePath;
 
 			// Build the query
 			string rQuery = "SELECT * FROM LargeCentFlowingHairChainReverse WHERE Year= @year AND Mint=@mint";
@@ -440,10 +440,10 @@ namespace PeldeNor
 		{
 			// Get the path to the database file
 			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
-			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
+			string rDbAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
-			var rConnectionString = "Data Source=" + rBdAbsolutePath;
+			var rConnectionString = "Data Source=" + rDbAbsolutePath;
 
 			// Build the query
 			string rQuery = "SELECT * FROM LargeCentFlowingHairWreathReverse WHERE Year= @year AND Mint=@mint";
@@ -503,10 +503,10 @@ namespace PeldeNor
 		{
 			// Get the path to the database file
 			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
-			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
+			string rDbAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
-			var rConnectionString = "Data Source=" + rBdAbsolutePath;
+			var rConnectionString = "Data Source=" + rDbAbsolutePath;
 
 			// Build the query
 			string rQuery = "SELECT * FROM LargeCentLibertyCap WHERE Year= @year AND Mint=@mint";
@@ -568,10 +568,10 @@ namespace PeldeNor
 		{
 			// Get the path to the database file
 			var rDbRelativePath = Path.Combine(@"RequiredByMe/DBs", "CoinInfo.db");
-			string rBdAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
+			string rDbAbsolutePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, rDbRelativePath);
 
 			// Create the connection string
-			var rConnectionString = "Data Source=" + rBdAbsolutePath;
+			var rConnectionString = "Data Source=" + rDbAbsolutePath;
 
 			// Build the query
 			string rQuery = "SELECT * FROM LargeCentDrapedBust WHERE Year= @year AND Mint=@mint";
